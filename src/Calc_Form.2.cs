@@ -1,0 +1,905 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using System.Linq;
+using System.Xml.Linq;
+using System.Reflection;
+
+
+namespace ThreePhaseHorizontalSepSizingTrial
+{
+    public partial class Calc_Form : Form
+    {
+        int page = 1;
+
+        public Calc_Form()
+        {
+            InitializeComponent();
+            // The form opens maximized regardless of the designer size.
+            this.WindowState = FormWindowState.Maximized;
+            // Color.Empty as TransparencyKey means no color on the form is rendered transparent.
+            this.TransparencyKey = Color.Empty;
+        }
+
+        public void Calc_Form_Load(object sender, EventArgs e)
+        {
+            // CC1 and CC2 must fill the lists before SelectedIndex is set to 0. An empty list at
+            // this point makes the assignment throw ArgumentOutOfRangeException. The pipe table
+            // therefore needs at least one Pipe entry.
+            CC1();
+            CC2();
+            NPS1_CB.SelectedIndex = 0;
+            NPS2_CB.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Fills NPS1_CB with each distinct PipeSizeAndSchedule value from the embedded pipe table.
+        /// Distinct keeps the first occurrence, so entries appear in document order with repeats
+        /// dropped.
+        /// </summary>
+        public void CC1()
+        {
+            var doc = new XDocument();
+            doc = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
+
+            DataSet ds = new System.Data.DataSet();
+            ds.ReadXml(doc.CreateReader());
+
+            // Only PipeSizeAndSchedule children of Pipe elements count. Pipe elements without that
+            // child add nothing.
+            foreach (var sch in doc.Root.Descendants("Pipe").Elements("PipeSizeAndSchedule").Select(x => x.Value).Distinct().ToList())
+            {
+                NPS1_CB.Items.Add(sch);
+            }
+        }
+
+        /// <summary>
+        /// Fills NPS2_CB the same way as CC1 fills NPS1_CB. It reads and parses the resource a
+        /// second time.
+        /// </summary>
+        public void CC2()
+        {
+            var doc = new XDocument();
+            doc = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
+
+            DataSet ds = new System.Data.DataSet();
+            ds.ReadXml(doc.CreateReader());
+
+            foreach (var sch in doc.Root.Descendants("Pipe").Elements("PipeSizeAndSchedule").Select(x => x.Value).Distinct().ToList())
+            {
+                NPS2_CB.Items.Add(sch);
+            }
+        }
+
+        /// <summary>
+        /// Reads an embedded resource as text. The name is the fixed prefix plus filename and must
+        /// match the manifest name exactly.
+        /// </summary>
+        public string GetResourceTextFile1(string filename)
+        {
+            string result = string.Empty;
+
+            // GetManifestResourceStream returns null when no resource has that name. The
+            // StreamReader constructor then throws ArgumentNullException, so a renamed or moved
+            // resource fails form load.
+            using (Stream stream = this.GetType().Assembly.
+                       GetManifestResourceStream("ThreePhaseHorizontalSepSizingTrial.Properties.Resources." + filename))
+            {
+                using (StreamReader sr = new StreamReader(stream))
+                {
+                    result = sr.ReadToEnd();
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Same lookup and read as GetResourceTextFile1, with the same failure when the resource
+        /// name does not match.
+        /// </summary>
+        public string GetResourceTextFile2(string filename)
+        {
+            string result = string.Empty;
+
+
+                using (Stream stream = this.GetType().Assembly.
+                       GetManifestResourceStream("ThreePhaseHorizontalSepSizingTrial.Properties.Resources." + filename))
+                {
+                    using (StreamReader sr = new StreamReader(stream))
+                    {
+                       result = sr.ReadToEnd();}
+                    }
+
+            return result;
+        }
+
+
+
+        /// <summary>
+        /// Draws memoryImage once at the page origin. HasMorePages is never set, so printing always
+        /// stops after one page.
+        /// </summary>
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            e.Graphics.DrawImage(memoryImage, 0, 0);
+        }
+
+        private void printPreviewDialog1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Resets the form to a blank state. Text boxes are emptied, but the pipe-size combos go
+        /// back to their first entry rather than to no selection, and every Verify box is returned
+        /// to light gray.
+        /// </summary>
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Client_TB.Text = String.Empty;
+            Description_TB.Text = String.Empty;
+            ProjectName_TB.Text = String.Empty;
+            ProjectNumber_TB.Text = String.Empty;
+            DesignedBy_TB.Text = String.Empty;
+            Date_TB.Text = String.Empty;
+            Pg_TB.Text = String.Empty;
+            Pa_TB.Text = String.Empty;
+            Tf_TB.Text = String.Empty;
+            Qgs_TB.Text = String.Empty;
+            MW_TB.Text = String.Empty;
+            Z_TB.Text = String.Empty;
+            mu_g_TB.Text = String.Empty;
+            Ql_TB.Text = String.Empty;
+            rho_l_TB.Text = String.Empty;
+            mu_l_TB.Text = String.Empty;
+            Qh_TB.Text = String.Empty;
+            rho_h_TB.Text = String.Empty;
+            mu_h_TB.Text = String.Empty;
+            rho_m_TB.Text = String.Empty;
+            rho_g_TB.Text = String.Empty;
+            mg_TB.Text = String.Empty;
+            Qg_TB.Text = String.Empty;
+            th1_TB.Text = String.Empty;
+            th2_TB.Text = String.Empty;
+            th3_TB.Text = String.Empty;
+            tl1_TB.Text = String.Empty;
+            tl2_TB.Text = String.Empty;
+            tl3_TB.Text = String.Empty;
+            tl4_TB.Text = String.Empty;
+            tl5_TB.Text = String.Empty;
+            tl6_TB.Text = String.Empty;
+            Dph_TB.Text = String.Empty;
+            Dpl_TB.Text = String.Empty;
+            L_over_D_TB.Text = String.Empty;
+            Vr_TB.Text = String.Empty;
+            Vts_TB.Text = String.Empty;
+            Di_calc_in_TB.Text = String.Empty;
+            Di_calc_TB.Text = String.Empty;
+            Ls_calc_TB.Text = String.Empty;
+            Di_in_TB.Text = String.Empty;
+            Di_TB.Text = String.Empty;
+            Ls_TB.Text = String.Empty;
+            h1_TB.Text = String.Empty;
+            h2_TB.Text = String.Empty;
+            h3_TB.Text = String.Empty;
+            h4_TB.Text = String.Empty;
+            h5_TB.Text = String.Empty;
+            h6_TB.Text = String.Empty;
+            h7_TB.Text = String.Empty;
+            h8_TB.Text = String.Empty;
+            Hv_TB.Text = String.Empty;
+            Hvr_TB.Text = String.Empty;
+            Verify1_TB.Text = String.Empty;
+            h9_TB.Text = String.Empty;
+            ht1_TB.Text = String.Empty;
+            ht2_TB.Text = String.Empty;
+            ht3_TB.Text = String.Empty;
+            ht4_TB.Text = String.Empty;
+            ht5_TB.Text = String.Empty;
+            ht6_TB.Text = String.Empty;
+            hw_TB.Text = String.Empty;
+            ht7_TB.Text = String.Empty;
+            ht8_TB.Text = String.Empty;
+            ht9_TB.Text = String.Empty;
+            ht_TB.Text = String.Empty;
+            Di_in_TB1.Text = String.Empty;
+            Verify2_TB.Text = String.Empty;
+            ht3_TB1.Text = String.Empty;
+            V1_TB.Text = String.Empty;
+            Vr1_TB.Text = String.Empty;
+            Verify3_TB.Text = String.Empty;
+            h5_TB1.Text = String.Empty;
+            V2_TB.Text = String.Empty;
+            Vr2_TB.Text = String.Empty;
+            Verify4_TB.Text = String.Empty;
+            h11_TB.Text = String.Empty;
+            V3_TB.Text = String.Empty;
+            Vr3_TB.Text = String.Empty;
+            Verify5_TB.Text = String.Empty;
+            Vh_calc_TB.Text = String.Empty;
+            Vhmax_TB.Text = String.Empty;
+            Vh_TB.Text = String.Empty;
+            h5_TB2.Text = String.Empty;
+            ts1_TB.Text = String.Empty;
+            tl1_TB1.Text = String.Empty;
+            Verify6_TB.Text = String.Empty;
+            Vl_calc_TB.Text = String.Empty;
+            Vlmax_TB.Text = String.Empty;
+            Vl_TB.Text = String.Empty;
+            ht3_TB3.Text = String.Empty;
+            ts2_TB.Text = String.Empty;
+            th1_TB1.Text = String.Empty;
+            Verify7_TB.Text = String.Empty;
+            ht4_TB1.Text = String.Empty;
+            Vl_TB1.Text = String.Empty;
+            ts3_TB.Text = String.Empty;
+            V4_TB.Text = String.Empty;
+            Qh_TB1.Text = String.Empty;
+            tr3_TB.Text = String.Empty;
+            Verify8_TB.Text = String.Empty;
+            h21_TB.Text = String.Empty;
+            Vh_TB1.Text = String.Empty;
+            ts4_TB.Text = String.Empty;
+            V5_TB.Text = String.Empty;
+            V1_TB1.Text = String.Empty;
+            V6_TB.Text = String.Empty;
+            Ql_TB1.Text = String.Empty;
+            tr4_TB.Text = String.Empty;
+            Verify9_TB.Text = String.Empty;
+            h22_TB.Text = String.Empty;
+            Vh_TB2.Text = String.Empty;
+            ts5_TB.Text = String.Empty;
+            V3_TB1.Text = String.Empty;
+            Ql_TB2.Text = String.Empty;
+            tr5_TB.Text = String.Empty;
+            Verify10_TB.Text = String.Empty;
+            h23_TB.Text = String.Empty;
+            Vh_TB3.Text = String.Empty;
+            ts6_TB.Text = String.Empty;
+            V7_TB.Text = String.Empty;
+            V8_TB.Text = String.Empty;
+            V9_TB.Text = String.Empty;
+            Ql_TB3.Text = String.Empty;
+            tr6_TB.Text = String.Empty;
+            Verify11_TB.Text = String.Empty;
+            Qh_TB2.Text = String.Empty;
+            A31_TB.Text = String.Empty;
+            Vaxh_TB.Text = String.Empty;
+            Vaxhm_TB.Text = String.Empty;
+            Verify12_TB.Text = String.Empty;
+            Ql_TB4.Text = String.Empty;
+            A32_TB.Text = String.Empty;
+            Vaxl_TB.Text = String.Empty;
+            Vaxlm_TB.Text = String.Empty;
+            Verify13_TB.Text = String.Empty;
+            Lin_TB.Text = String.Empty;
+            Lout_TB.Text = String.Empty;
+            Ls_TB1.Text = String.Empty;
+            Lup_TB.Text = String.Empty;
+            Lds_TB.Text = String.Empty;
+            hw_TB1.Text = String.Empty;
+            h24_TB.Text = String.Empty;
+            h25_TB.Text = String.Empty;
+            h26_TB.Text = String.Empty;
+            V10_TB.Text = String.Empty;
+            Ql_TB5.Text = String.Empty;
+            tl5_TB1.Text = String.Empty;
+            Vr10_TB.Text = String.Empty;
+            Verify14_TB.Text = String.Empty;
+            V11_TB.Text = String.Empty;
+            V12_TB.Text = String.Empty;
+            V13_TB.Text = String.Empty;
+            Ql_TB6.Text = String.Empty;
+            tl6_TB1.Text = String.Empty;
+            Vr13_TB.Text = String.Empty;
+            Verify15_TB.Text = String.Empty;
+            Kb_TB.Text = String.Empty;
+            Kadj_TB.Text = String.Empty;
+            Vmax_TB.Text = String.Empty;
+            Vact_TB.Text = String.Empty;
+            Verify16_TB.Text = String.Empty;
+            td_TB.Text = String.Empty;
+            Ld_TB.Text = String.Empty;
+            Lset_TB.Text = String.Empty;
+            Verify17_TB.Text = String.Empty;
+            Vvh_TB.Text = String.Empty;
+            Hset_TB.Text = String.Empty;
+            Lset_TB1.Text = String.Empty;
+            Vvhm_TB.Text = String.Empty;
+            Vset_TB.Text = String.Empty;
+            Verify18_TB.Text = String.Empty;
+            Ksv_TB.Text = String.Empty;
+            Kv_TB.Text = String.Empty;
+            Acalc_m_TB.Text = String.Empty;
+            DimSQ_m_TB.Text = String.Empty;
+            // The combos always have at least one item here, because form load already required
+            // one.
+            NPS1_CB.SelectedIndex = 0;
+            NDo1_TB.Text = String.Empty;
+            Tn1_TB.Text = String.Empty;
+            Vin_TB.Text = String.Empty;
+            J1_TB.Text = String.Empty;
+            J1_Limit_TB.Text = String.Empty;
+            Verify19_TB.Text = String.Empty;
+            NPS2_CB.SelectedIndex = 0;
+            NDo2_TB.Text = String.Empty;
+            Tn2_TB.Text = String.Empty;
+            Vout_TB.Text = String.Empty;
+            J2_TB.Text = String.Empty;
+            J2_Limit_TB.Text = String.Empty;
+            Verify20_TB.Text = String.Empty;
+            ht3_TB1.Text = String.Empty;
+            V1_TB.Text = String.Empty;
+            Vr1_TB.Text = String.Empty;
+            Verify3_TB.Text = String.Empty;
+            Di_TB2.Text = String.Empty;
+            Di_in_TB2.Text = String.Empty;
+            Lup_TB2.Text = String.Empty;
+            Lds_TB2.Text = String.Empty;
+            Ltc_TB2.Text = String.Empty;
+            ht1_TB2.Text = String.Empty;
+            ht2_TB2.Text = String.Empty;
+            ht3_TB2.Text = String.Empty;
+            ht4_TB2.Text = String.Empty;
+            ht5_TB2.Text = String.Empty;
+            ht6_TB2.Text = String.Empty;
+            hw_TB2.Text = String.Empty;
+            ht7_TB2.Text = String.Empty;
+            ht8_TB2.Text = String.Empty;
+            ht9_TB2.Text = String.Empty;
+            Hv_TB2.Text = String.Empty;
+            h24_TB2.Text = String.Empty;
+            h25_TB2.Text = String.Empty;
+            h26_TB2.Text = String.Empty;
+            V1_TB2.Text = String.Empty;
+            V2_TB2.Text = String.Empty;
+            V10_TB2.Text = String.Empty;
+            t21_TB2.Text = String.Empty;
+            t22_TB2.Text = String.Empty;
+            t23_TB2.Text = String.Empty;
+            // Clearing a Verify box's text does not reset its color. Each one is set back to light
+            // gray here so no result color survives a reset.
+            Verify1_TB.BackColor = Color.LightGray;
+            Verify2_TB.BackColor = Color.LightGray;
+            Verify3_TB.BackColor = Color.LightGray;
+            Verify4_TB.BackColor = Color.LightGray;
+            Verify5_TB.BackColor = Color.LightGray;
+            Verify6_TB.BackColor = Color.LightGray;
+            Verify7_TB.BackColor = Color.LightGray;
+            Verify8_TB.BackColor = Color.LightGray;
+            Verify9_TB.BackColor = Color.LightGray;
+            Verify10_TB.BackColor = Color.LightGray;
+            Verify11_TB.BackColor = Color.LightGray;
+            Verify12_TB.BackColor = Color.LightGray;
+            Verify13_TB.BackColor = Color.LightGray;
+            Verify14_TB.BackColor = Color.LightGray;
+            Verify15_TB.BackColor = Color.LightGray;
+            Verify16_TB.BackColor = Color.LightGray;
+            Verify17_TB.BackColor = Color.LightGray;
+            Verify18_TB.BackColor = Color.LightGray;
+            Verify19_TB.BackColor = Color.LightGray;
+            Verify20_TB.BackColor = Color.LightGray;
+
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            // FilterIndex is 1-based, so 2 selects "All files (*.*)" as the starting filter.
+            saveFileDialog1.FilterIndex = 2;
+            saveFileDialog1.RestoreDirectory = true;
+
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // One value per line, in this exact order. The load handler reads them back by
+                // position. A value that contains a line break shifts every value after it down by
+                // one line on reload.
+                StreamWriter fs = new StreamWriter(saveFileDialog1.FileName.ToString());
+                // Only user inputs are written. Derived fields such as rho_g_TB, mg_TB, Qg_TB,
+                // Vts_TB, the Di_calc and Verify boxes, and the output tab are not saved, so they
+                // are blank after a reload.
+                fs.WriteLine(Client_TB.Text);
+                fs.WriteLine(Description_TB.Text);
+                fs.WriteLine(ProjectName_TB.Text);
+                fs.WriteLine(ProjectNumber_TB.Text);
+                fs.WriteLine(DesignedBy_TB.Text);
+                fs.WriteLine(Date_TB.Text);
+                fs.WriteLine(Pg_TB.Text);
+                fs.WriteLine(Pa_TB.Text);
+                fs.WriteLine(Tf_TB.Text);
+                fs.WriteLine(Qgs_TB.Text);
+                fs.WriteLine(MW_TB.Text);
+                fs.WriteLine(Z_TB.Text);
+                fs.WriteLine(mu_g_TB.Text);
+                fs.WriteLine(Ql_TB.Text);
+                fs.WriteLine(rho_l_TB.Text);
+                fs.WriteLine(mu_l_TB.Text);
+                fs.WriteLine(Qh_TB.Text);
+                fs.WriteLine(rho_h_TB.Text);
+                fs.WriteLine(mu_h_TB.Text);
+                fs.WriteLine(rho_m_TB.Text);
+                fs.WriteLine(th1_TB.Text);
+                fs.WriteLine(th2_TB.Text);
+                fs.WriteLine(th3_TB.Text);
+                fs.WriteLine(tl1_TB.Text);
+                fs.WriteLine(tl2_TB.Text);
+                fs.WriteLine(tl3_TB.Text);
+                fs.WriteLine(tl4_TB.Text);
+                fs.WriteLine(tl5_TB.Text);
+                fs.WriteLine(tl6_TB.Text);
+                fs.WriteLine(Dph_TB.Text);
+                fs.WriteLine(Dpl_TB.Text);
+                fs.WriteLine(L_over_D_TB.Text);
+                fs.WriteLine(Vr_TB.Text);
+                fs.WriteLine(Di_in_TB.Text);
+                fs.WriteLine(Ls_TB.Text);
+                fs.WriteLine(h1_TB.Text);
+                fs.WriteLine(h2_TB.Text);
+                fs.WriteLine(h3_TB.Text);
+                fs.WriteLine(h4_TB.Text);
+                fs.WriteLine(h5_TB.Text);
+                fs.WriteLine(h6_TB.Text);
+                fs.WriteLine(h7_TB.Text);
+                fs.WriteLine(h8_TB.Text);
+                fs.WriteLine(h9_TB.Text);
+                fs.WriteLine(Vaxhm_TB.Text);
+                fs.WriteLine(Vaxlm_TB.Text);
+                fs.WriteLine(Lin_TB.Text);
+                fs.WriteLine(Lout_TB.Text);
+                fs.WriteLine(Lds_TB.Text);
+                fs.WriteLine(h24_TB.Text);
+                fs.WriteLine(h25_TB.Text);
+                fs.WriteLine(h26_TB.Text);
+                fs.WriteLine(Kb_TB.Text);
+                fs.WriteLine(Lset_TB.Text);
+                fs.WriteLine(Ksv_TB.Text);
+                // The combo boxes are saved by their display text, not their index. On load the
+                // text must match an entry in the pipe table to select it.
+                fs.WriteLine(NPS1_CB.Text);
+                fs.WriteLine(J1_Limit_TB.Text);
+                fs.WriteLine(NPS2_CB.Text);
+                fs.WriteLine(J2_Limit_TB.Text);
+                fs.Close();
+            }
+        }
+
+
+        private void saveFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Loads a file written by the save handler. Only the input fields are restored; computed
+        /// results stay as they were until the next calculation.
+        /// </summary>
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            // Same 1-based index as the save dialog: the dialog opens on "All files".
+            openFileDialog1.FilterIndex = 2;
+            openFileDialog1.RestoreDirectory = true;
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // The file format is purely positional: line N of the file is the Nth value
+                // written by the save handler. Any field added, removed or reordered there must
+                // change here in step, or every later field loads into the wrong box.
+                FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
+                StreamReader fs2 = new StreamReader(fs);
+                // ReadLine returns null once the file runs out. A file with fewer than 59 lines
+                // leaves the later boxes empty rather than failing.
+                string txt1 = fs2.ReadLine();
+                string txt2 = fs2.ReadLine();
+                string txt3 = fs2.ReadLine();
+                string txt4 = fs2.ReadLine();
+                string txt5 = fs2.ReadLine();
+                string txt6 = fs2.ReadLine();
+                string txt7 = fs2.ReadLine();
+                string txt8 = fs2.ReadLine();
+                string txt9 = fs2.ReadLine();
+                string txt10 = fs2.ReadLine();
+                string txt11 = fs2.ReadLine();
+                string txt12 = fs2.ReadLine();
+                string txt13 = fs2.ReadLine();
+                string txt14 = fs2.ReadLine();
+                //the saved rho_l_TB value is skipped on load
+                fs2.ReadLine();
+                string txt15 = fs2.ReadLine();
+                string txt16 = fs2.ReadLine();
+                string txt17 = fs2.ReadLine();
+                string txt18 = fs2.ReadLine();
+                string txt19 = fs2.ReadLine();
+                string txt20 = fs2.ReadLine();
+                string txt21 = fs2.ReadLine();
+                string txt22 = fs2.ReadLine();
+                string txt23 = fs2.ReadLine();
+                string txt24 = fs2.ReadLine();
+                string txt25 = fs2.ReadLine();
+                string txt26 = fs2.ReadLine();
+                string txt27 = fs2.ReadLine();
+                string txt28 = fs2.ReadLine();
+                string txt29 = fs2.ReadLine();
+                string txt30 = fs2.ReadLine();
+                string txt31 = fs2.ReadLine();
+                string txt32 = fs2.ReadLine();
+                string txt33 = fs2.ReadLine();
+                string txt34 = fs2.ReadLine();
+                string txt35 = fs2.ReadLine();
+                string txt36 = fs2.ReadLine();
+                string txt37 = fs2.ReadLine();
+                string txt38 = fs2.ReadLine();
+                string txt39 = fs2.ReadLine();
+                string txt40 = fs2.ReadLine();
+                string txt41 = fs2.ReadLine();
+                string txt42 = fs2.ReadLine();
+                string txt43 = fs2.ReadLine();
+                string txt44 = fs2.ReadLine();
+                string txt45 = fs2.ReadLine();
+                string txt46 = fs2.ReadLine();
+                string txt47 = fs2.ReadLine();
+                string txt48 = fs2.ReadLine();
+                string txt49 = fs2.ReadLine();
+                string txt50 = fs2.ReadLine();
+                string txt51 = fs2.ReadLine();
+                string txt52 = fs2.ReadLine();
+                string txt53 = fs2.ReadLine();
+                string txt54 = fs2.ReadLine();
+                string txt55 = fs2.ReadLine();
+                string txt56 = fs2.ReadLine();
+                string txt57 = fs2.ReadLine();
+                string txt58 = fs2.ReadLine();
+
+                Client_TB.Text = txt1;
+                Description_TB.Text = txt2;
+                ProjectName_TB.Text = txt3;
+                ProjectNumber_TB.Text = txt4;
+                DesignedBy_TB.Text = txt5;
+                Date_TB.Text = txt6;
+                Pg_TB.Text = txt7;
+                Pa_TB.Text = txt8;
+                Tf_TB.Text = txt9;
+                Qgs_TB.Text = txt10;
+                MW_TB.Text = txt11;
+                Z_TB.Text = txt12;
+                mu_g_TB.Text = txt13;
+                Ql_TB.Text = txt14;
+                // rho_l_TB always comes back as 45.0, whatever number the file held for it.
+                rho_l_TB.Text = "45.0";
+                mu_l_TB.Text = txt15;
+                Qh_TB.Text = txt16;
+                rho_h_TB.Text = txt17;
+                mu_h_TB.Text = txt18;
+                rho_m_TB.Text = txt19;
+                th1_TB.Text = txt20;
+                th2_TB.Text = txt21;
+                th3_TB.Text = txt22;
+                tl1_TB.Text = txt23;
+                tl2_TB.Text = txt24;
+                tl3_TB.Text = txt25;
+                tl4_TB.Text = txt26;
+                tl5_TB.Text = txt27;
+                tl6_TB.Text = txt28;
+                Dph_TB.Text = txt29;
+                Dpl_TB.Text = txt30;
+                L_over_D_TB.Text = txt31;
+                Vr_TB.Text = txt32;
+                Di_in_TB.Text = txt33;
+                Ls_TB.Text = txt34;
+                h1_TB.Text = txt35;
+                h2_TB.Text = txt36;
+                h3_TB.Text = txt37;
+                h4_TB.Text = txt38;
+                h5_TB.Text = txt39;
+                h6_TB.Text = txt40;
+                h7_TB.Text = txt41;
+                h8_TB.Text = txt42;
+                h9_TB.Text = txt43;
+                Vaxhm_TB.Text = txt44;
+                Vaxlm_TB.Text = txt45;
+                Lin_TB.Text = txt46;
+                Lout_TB.Text = txt47;
+                Lds_TB.Text = txt48;
+                h24_TB.Text = txt49;
+                h25_TB.Text = txt50;
+                h26_TB.Text = txt51;
+                Kb_TB.Text = txt52;
+                Lset_TB.Text = txt53;
+                Ksv_TB.Text = txt54;
+                NPS1_CB.Text = txt55;
+                J1_Limit_TB.Text = txt56;
+                NPS2_CB.Text = txt57;
+                J2_Limit_TB.Text = txt58;
+
+                // Closing the reader also closes fs. The later Close and Dispose calls on fs have
+                // no further effect.
+                fs2.Close();
+                fs.Close();
+                fs.Dispose();
+            }
+        }
+
+        private void InputTab_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void OutputTab_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void DesignedBy_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Enter or Down arrow moves focus down the fixed input order. SuppressKeyPress stops the
+        /// key from reaching the text box, so Enter neither inserts a line nor sounds the default
+        /// beep.
+        /// </summary>
+        private void Client_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Description_TB.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Enter or Down moves focus to ProjectName_TB.
+        /// </summary>
+        private void RefNo_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.ProjectName_TB.Focus();   
+            }
+        }
+
+        private void ProjectName_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.ProjectNumber_TB.Focus(); 
+            }
+        }
+
+        private void ProjectNumber_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.DesignedBy_TB.Focus(); 
+            }
+        }
+
+        private void DesignedBy_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Date_TB.Focus();  
+            }
+        }
+
+        private void Date_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Pg_TB.Focus();  
+            }
+        }
+
+        private void Pg_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Pa_TB.Focus(); 
+            }
+        }
+
+        private void Pa_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Tf_TB.Focus();  
+            }
+        }
+
+        private void Tf_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Qgs_TB.Focus(); 
+            }
+        }
+
+        private void Qgs_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.MW_TB.Focus();  
+            }
+        }
+
+        private void MW_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Z_TB.Focus();  
+            }
+        }
+
+        private void Z_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.mu_g_TB.Focus();  
+            }
+        }
+
+        private void mu_g_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Ql_TB.Focus(); 
+            }
+        }
+
+        private void Ql_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                // Focus moves to rho_l_TB even though a loaded file always sets it to 45.0, so the
+                // user can overwrite that value here.
+                this.rho_l_TB.Focus();  
+            }
+        }
+
+        private void rho_l_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.mu_l_TB.Focus();  
+            }
+        }
+
+        private void mu_l_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.Qh_TB.Focus();  
+            }
+        }
+
+        private void Qh_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.rho_h_TB.Focus();  
+            }
+        }
+
+        private void rho_h_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.mu_h_TB.Focus(); 
+            }
+        }
+
+        private void mu_h_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.rho_m_TB.Focus();  
+            }
+        }
+
+        /// <summary>
+        /// Last field of the first input group. Enter or Down moves focus to NextSheet1_btn instead
+        /// of another text box.
+        /// </summary>
+        private void rho_m_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.NextSheet1_btn.Focus(); 
+            }
+        }
+
+        private void th1_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.th2_TB.Focus();  
+            }
+        }
+
+        private void th2_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.th3_TB.Focus();  
+            }
+        }
+
+        /// <summary>
+        /// Ends the th group: Enter or Down continues into the tl fields.
+        /// </summary>
+        private void th3_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.tl1_TB.Focus();  
+            }
+        }
+
+        private void tl1_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.tl2_TB.Focus(); 
+            }
+        }
+
+        private void tl2_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.tl3_TB.Focus(); 
+            }
+        }
+
+        /// <summary>
+        /// The chain in this part stops at tl4_TB. Focus moves there and no further through this
+        /// path.
+        /// </summary>
+        private void tl3_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+            {
+                e.SuppressKeyPress = true;
+                this.tl4_TB.Focus();
+            }
+        }
+    }
+
+}
