@@ -135,9 +135,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
         }
 
         /// <summary>
-        /// Resets the form to a blank state. Text boxes are emptied, but the pipe-size combos go
-        /// back to their first entry rather than to no selection, and every Verify box is returned
-        /// to light gray.
+        /// Resets the form to a blank state. Text boxes are emptied, except rho_l, which stays at
+        /// its fixed 45.0; the pipe-size combos go back to their first entry rather than to no
+        /// selection, and every Verify box is returned to light gray.
         /// </summary>
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -155,7 +155,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Z_TB.Text = String.Empty;
             mu_g_TB.Text = String.Empty;
             Ql_TB.Text = String.Empty;
-            rho_l_TB.Text = String.Empty;
+            rho_l_TB.Text = "45.0";
             mu_l_TB.Text = String.Empty;
             Qh_TB.Text = String.Empty;
             rho_h_TB.Text = String.Empty;
@@ -899,6 +899,533 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 e.SuppressKeyPress = true;
                 this.tl4_TB.Focus();
             }
+        }
+
+        /// <summary>
+        /// Moves focus to next on Enter, and on Down too when alsoDown is set. The key is
+        /// suppressed, as in the handlers above. The combo boxes pass alsoDown false, so that Down
+        /// still picks their next entry.
+        /// </summary>
+        private void FocusNextOnEnter(KeyEventArgs e, Control next, bool alsoDown = true)
+        {
+            if (e.KeyCode == Keys.Return || (alsoDown && e.KeyCode == Keys.Down))
+            {
+                e.SuppressKeyPress = true;
+                next.Focus();
+            }
+        }
+
+        private void tl4_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.tl5_TB);
+        }
+
+        private void tl5_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.tl6_TB);
+        }
+
+        private void tl6_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Dph_TB);
+        }
+
+        private void Dph_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Dpl_TB);
+        }
+
+        private void Dpl_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.L_over_D_TB);
+        }
+
+        private void L_over_D_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Vr_TB);
+        }
+
+        private void Vr_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Di_in_TB);
+        }
+
+        private void Di_in_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Ls_TB);
+        }
+
+        private void Ls_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet2_btn);
+        }
+
+        private void h1_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h2_TB);
+        }
+
+        private void h2_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h3_TB);
+        }
+
+        private void h3_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h4_TB);
+        }
+
+        private void h4_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h5_TB);
+        }
+
+        private void h5_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h6_TB);
+        }
+
+        private void h6_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h7_TB);
+        }
+
+        private void h7_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h8_TB);
+        }
+
+        private void h8_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h9_TB);
+        }
+
+        private void h9_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet3_btn);
+        }
+
+        private void H21g_in_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet4_btn);
+        }
+
+        private void Vaxhm_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Vaxlm_TB);
+        }
+
+        private void Vaxlm_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Lin_TB);
+        }
+
+        private void Lin_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Lout_TB);
+        }
+
+        private void Lout_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Lds_TB);
+        }
+
+        private void Lds_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h24_TB);
+        }
+
+        private void h24_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h25_TB);
+        }
+
+        private void h25_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.h26_TB);
+        }
+
+        private void h26_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet6_btn);
+        }
+
+        private void Kb_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Lset_TB);
+        }
+
+        private void Lset_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.Ksv_TB);
+        }
+
+        private void Ksv_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet7_btn);
+        }
+
+        private void J1_Limit_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NPS2_CB);
+        }
+
+        private void J2_Limit_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.NextSheet8_btn);
+        }
+
+        private void NPS1_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.J1_Limit_TB, false);
+        }
+
+        private void NPS2_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            FocusNextOnEnter(e, this.J2_Limit_TB, false);
+        }
+
+        private void NextSheet1_Btn_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input2Tab;
+        }
+
+        private void NextSheet2_btn_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input3Tab;
+        }
+
+        private void NextSheet3_btn_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input4Tab;
+        }
+
+        private void NextSheet4_btn_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input5Tab;
+        }
+
+        private void NextSheet5_btn_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input6Tab;
+        }
+
+        private void NextSheet6_btn_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input7Tab;
+        }
+
+        private void NextSheet7_btn_Click_2(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = Input8Tab;
+        }
+
+        private void NextSheet8_btn_Click_1(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = DesignTab;
+        }
+
+        private void NextSheet9_btn_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = FigureTab;
+        }
+
+        private void NextSheet10_btn_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = HelpTab;
+        }
+
+        /// <summary>
+        /// Puts the picked pipe's outside diameter and wall thickness from the pipe table into the
+        /// two boxes. Nothing is picked while SelectedItem is null, and then the boxes stay as they
+        /// are.
+        /// </summary>
+        private void ShowPipe(string pipeTable, ComboBox sizeCombo, TextBox outsideDiameterBox, TextBox wallThicknessBox)
+        {
+            if (sizeCombo.SelectedItem == null)
+            {
+                return;
+            }
+            XElement pipe = XDocument.Parse(pipeTable).Root.Descendants("Pipe")
+                .First(x => (string)x.Element("PipeSizeAndSchedule") == sizeCombo.SelectedItem.ToString());
+            outsideDiameterBox.Text = (string)pipe.Element("OutsideDiameter");
+            wallThicknessBox.Text = (string)pipe.Element("WallThickness");
+        }
+
+        private void NPS1_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowPipe(GetResourceTextFile1("PipeSizeData.xml"), NPS1_CB, NDo1_TB, Tn1_TB);
+        }
+
+        private void NPS2_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowPipe(GetResourceTextFile2("PipeSizeData.xml"), NPS2_CB, NDo2_TB, Tn2_TB);
+        }
+
+        /// <summary>
+        /// Previews the ten report sheets. page goes back to 1 first, so that every job starts at
+        /// sheet 1 (see printDocument2_PrintPage).
+        /// </summary>
+        private void Print_Button_Click(object sender, EventArgs e)
+        {
+            page = 1;
+            printPreviewDialog2.Document = printDocument2;
+            printPreviewDialog2.ShowDialog();
+        }
+
+        private void printPreviewDialog2_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Input3Tab_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Version_rtb_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Vh_calc_Label_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lbpers_Label_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label59_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label68_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label84_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label191_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label193_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label195_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label197_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label199_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label202_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label245_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label268_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Di_TB_TextChanged_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Do1_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void H21C_in_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void H21g_in_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Qh_TB2_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Ql_TB3_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void V1_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void V4_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Verify8_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Vl_TB1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void t2_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox2_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox4_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox7_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox9_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox13_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void th2_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tr4_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void ts3_TB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate1_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate2_btn_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate2a_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate3_btn_Click_2(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate4_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate5_btn_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate6_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate7_btn_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate8_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate9_btn_Click_2(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate10_btn_Click_2(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate11_btn_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate12_btn_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate13_btn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Calculate14_btn_Click(object sender, EventArgs e)
+        {
+
         }
     }
 
