@@ -1353,34 +1353,248 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
+        /// <summary>
+        /// Reads a number from a box. False for an empty or non-numeric box.
+        /// </summary>
+        private static bool Num(TextBox box, out double value)
+        {
+            return double.TryParse(box.Text, out value);
+        }
+
+        /// <summary>
+        /// Tells the user that a step could not run because a box it reads is empty or not a
+        /// number. The step then writes no result.
+        /// </summary>
+        private static void NeedNumbers(string step)
+        {
+            MessageBox.Show(step + " needs valid numbers in all of its input boxes and in the results of the steps before it.",
+                "ThreePhaseHorizontalSepSizing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// Writes a result rounded to 4 decimals.
+        /// </summary>
+        private static void Show(TextBox box, double value)
+        {
+            box.Text = Math.Round(value, 4, MidpointRounding.AwayFromZero).ToString();
+        }
+
+        /// <summary>
+        /// Shows a check as PASS on light green or FAIL on red. File > New sets it back to gray.
+        /// </summary>
+        private static void Verify(TextBox box, bool pass)
+        {
+            box.Text = pass ? "PASS" : "FAIL";
+            box.BackColor = pass ? Color.LightGreen : Color.Red;
+        }
+
+        /// <summary>
+        /// Cross-section area (ft2) of the horizontal vessel of inside diameter Di_in (in) filled to
+        /// level (in): 0 at the bottom, the full circle at the top.
+        /// </summary>
+        private static double FilledArea(double Di_in, double level)
+        {
+            double R = Di_in / 12 / 2;
+            double h = level / 12;
+            return R * R * Math.Acos((R - h) / R) - (R - h) * Math.Sqrt(2 * R * h - h * h);
+        }
+
+        /// <summary>
+        /// Step 1: gas density, mass flow and actual volumetric flow.
+        /// </summary>
         private void Calculate1_btn_Click(object sender, EventArgs e)
         {
-
+            if (!(Num(Pg_TB, out double Pg) && Num(Pa_TB, out double Pa) && Num(Tf_TB, out double Tf) &&
+                  Num(Qgs_TB, out double Qgs) && Num(MW_TB, out double MW) && Num(Z_TB, out double Z)))
+            {
+                NeedNumbers("Step 1");
+                return;
+            }
+            double rho_g = (Pg + Pa) * MW / (Z * 10.73 * (Tf + 459.67));
+            double mg = Qgs * 1000000 / 379.5 * MW / 1440;
+            Show(rho_g_TB, rho_g);
+            Show(mg_TB, mg);
+            Show(Qg_TB, mg / rho_g);
         }
 
+        /// <summary>
+        /// Step 2: total volume for separation and the vessel diameter and length it needs.
+        /// </summary>
         private void Calculate2_btn_Click_1(object sender, EventArgs e)
         {
-
+            if (!(Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) && Num(th1_TB, out double th1) &&
+                  Num(tl1_TB, out double tl1) && Num(tl3_TB, out double tl3) && Num(tl4_TB, out double tl4) &&
+                  Num(L_over_D_TB, out double L_over_D) && Num(Vr_TB, out double Vr)))
+            {
+                NeedNumbers("Step 2");
+                return;
+            }
+            double Vts = (Qh * th1 + Ql * (tl1 + tl3 + tl4)) / Vr;
+            double Di_calc = Math.Pow(4 * Vts / (Math.PI * L_over_D), 1.0 / 3);
+            Show(Vts_TB, Vts);
+            Show(Di_calc_TB, Di_calc);
+            Show(Di_calc_in_TB, 12 * Di_calc);
+            Show(Ls_calc_TB, L_over_D * Di_calc);
         }
 
+        /// <summary>
+        /// Step 2: the selected inside diameter in feet.
+        /// </summary>
         private void Calculate2a_btn_Click(object sender, EventArgs e)
         {
-
+            if (!Num(Di_in_TB, out double Di_in))
+            {
+                NeedNumbers("Step 2");
+                return;
+            }
+            Show(Di_TB, Di_in / 12);
         }
 
+        /// <summary>
+        /// Step 3: cumulative levels from the bottom and the vapour space above HHLL.
+        /// </summary>
         private void Calculate3_btn_Click_2(object sender, EventArgs e)
         {
-
+            if (!(Num(h1_TB, out double h1) && Num(h2_TB, out double h2) && Num(h3_TB, out double h3) &&
+                  Num(h4_TB, out double h4) && Num(h5_TB, out double h5) && Num(h6_TB, out double h6) &&
+                  Num(h7_TB, out double h7) && Num(h8_TB, out double h8) && Num(h9_TB, out double h9) &&
+                  Num(Di_in_TB, out double Di_in)))
+            {
+                NeedNumbers("Step 3");
+                return;
+            }
+            double ht3 = h1 + h2 + h3;
+            double ht6 = ht3 + h5;
+            double ht7 = ht6 + h7;
+            double ht8 = ht7 + h8;
+            double Hv = Di_in - ht8;
+            double Hvr = Math.Max(0.2 * Di_in, 24);
+            double ht = ht8 + Hv;
+            Show(ht1_TB, h1);
+            Show(ht2_TB, h1 + h2);
+            Show(ht3_TB, ht3);
+            Show(ht4_TB, ht3 + h4);
+            Show(ht5_TB, ht6 - h6);
+            Show(ht6_TB, ht6);
+            Show(hw_TB, ht6);
+            Show(ht7_TB, ht7);
+            Show(ht8_TB, ht8);
+            Show(ht9_TB, ht8 + h9);
+            Show(Hv_TB, Hv);
+            Show(Hvr_TB, Hvr);
+            Verify(Verify1_TB, Hv >= Hvr);
+            Show(ht_TB, ht);
+            Show(Di_in_TB1, Di_in);
+            Verify(Verify2_TB, Math.Round(ht, 4) == Math.Round(Di_in, 4));
         }
 
+        /// <summary>
+        /// Step 4: retention volumes at the normal levels, and the Stokes settling of each liquid's
+        /// droplets through the other.
+        /// </summary>
         private void Calculate4_btn_Click(object sender, EventArgs e)
         {
+            if (!(Num(ht3_TB, out double ht3) && Num(ht6_TB, out double ht6) && Num(ht7_TB, out double ht7) &&
+                  Num(h5_TB, out double h5) && Num(Di_in_TB, out double Di_in) && Num(Ls_TB, out double Ls) &&
+                  Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) && Num(th1_TB, out double th1) &&
+                  Num(tl1_TB, out double tl1) && Num(tl3_TB, out double tl3) && Num(Dph_TB, out double Dph) &&
+                  Num(Dpl_TB, out double Dpl) && Num(rho_h_TB, out double rho_h) && Num(rho_l_TB, out double rho_l) &&
+                  Num(mu_l_TB, out double mu_l) && Num(mu_h_TB, out double mu_h)))
+            {
+                NeedNumbers("Step 4");
+                return;
+            }
+            double V1 = FilledArea(Di_in, ht3) * Ls;
+            double V2 = (FilledArea(Di_in, ht6) - FilledArea(Di_in, ht3)) * Ls;
+            double V3 = (FilledArea(Di_in, ht7) - FilledArea(Di_in, ht3)) * Ls;
+            Show(ht3_TB1, ht3);
+            Show(V1_TB, V1);
+            Show(Vr1_TB, Qh * th1);
+            Verify(Verify3_TB, V1 >= Qh * th1);
+            Show(h5_TB1, h5);
+            Show(V2_TB, V2);
+            Show(Vr2_TB, Ql * tl1);
+            Verify(Verify4_TB, V2 >= Ql * tl1);
+            Show(h11_TB, ht7 - ht3);
+            Show(V3_TB, V3);
+            Show(Vr3_TB, Ql * (tl1 + tl3));
+            Verify(Verify5_TB, V3 >= Ql * (tl1 + tl3));
 
+            const double Vmax = 10;
+            double Vh_calc = 2.06151e-5 * Dph * Dph * (rho_h - rho_l) / mu_l;
+            double Vh = Math.Min(Vh_calc, Vmax);
+            Show(Vh_calc_TB, Vh_calc);
+            Show(Vhmax_TB, Vmax);
+            Show(Vh_TB, Vh);
+            Show(h5_TB2, h5);
+            Show(ts1_TB, h5 / Vh);
+            Show(tl1_TB1, tl1);
+            Verify(Verify6_TB, h5 / Vh <= tl1);
+
+            double Vl_calc = 2.06151e-5 * Dpl * Dpl * (rho_h - rho_l) / mu_h;
+            double Vl = Math.Min(Vl_calc, Vmax);
+            Show(Vl_calc_TB, Vl_calc);
+            Show(Vlmax_TB, Vmax);
+            Show(Vl_TB, Vl);
+            Show(ht3_TB3, ht3);
+            Show(ts2_TB, ht3 / Vl);
+            Show(th1_TB1, th1);
+            Verify(Verify7_TB, ht3 / Vl <= th1);
         }
 
+        /// <summary>
+        /// Step 5: settling and retention times between the off-normal levels.
+        /// </summary>
         private void Calculate5_btn_Click_1(object sender, EventArgs e)
         {
+            if (!(Num(ht3_TB, out double ht3) && Num(ht4_TB, out double ht4) && Num(ht5_TB, out double ht5) &&
+                  Num(ht6_TB, out double ht6) && Num(ht7_TB, out double ht7) && Num(Di_in_TB, out double Di_in) &&
+                  Num(Ls_TB, out double Ls) && Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) &&
+                  Num(Vl_TB, out double Vl) && Num(Vh_TB, out double Vh) && Num(V1_TB, out double V1) &&
+                  Num(V3_TB, out double V3)))
+            {
+                NeedNumbers("Step 5");
+                return;
+            }
+            double V4 = FilledArea(Di_in, ht4) * Ls;
+            Show(ht4_TB1, ht4);
+            Show(Vl_TB1, Vl);
+            Show(ts3_TB, ht4 / Vl);
+            Show(V4_TB, V4);
+            Show(Qh_TB1, Qh);
+            Show(tr3_TB, V4 / Qh);
+            Verify(Verify8_TB, ht4 / Vl <= V4 / Qh);
 
+            double V5 = FilledArea(Di_in, ht5) * Ls;
+            Show(h21_TB, ht5 - ht3);
+            Show(Vh_TB1, Vh);
+            Show(ts4_TB, (ht5 - ht3) / Vh);
+            Show(V5_TB, V5);
+            Show(V1_TB1, V1);
+            Show(V6_TB, V5 - V1);
+            Show(Ql_TB1, Ql);
+            Show(tr4_TB, (V5 - V1) / Ql);
+            Verify(Verify9_TB, (ht5 - ht3) / Vh <= (V5 - V1) / Ql);
+
+            Show(h22_TB, ht7 - ht3);
+            Show(Vh_TB2, Vh);
+            Show(ts5_TB, (ht7 - ht3) / Vh);
+            Show(V3_TB1, V3);
+            Show(Ql_TB2, Ql);
+            Show(tr5_TB, V3 / Ql);
+            Verify(Verify10_TB, (ht7 - ht3) / Vh <= V3 / Ql);
+
+            double V7 = FilledArea(Di_in, ht4) * Ls;
+            double V8 = FilledArea(Di_in, ht6) * Ls;
+            Show(h23_TB, ht6 - ht4);
+            Show(Vh_TB3, Vh);
+            Show(ts6_TB, (ht6 - ht4) / Vh);
+            Show(V7_TB, V7);
+            Show(V8_TB, V8);
+            Show(V9_TB, V8 - V7);
+            Show(Ql_TB3, Ql);
+            Show(tr6_TB, (V8 - V7) / Ql);
+            Verify(Verify11_TB, (ht6 - ht4) / Vh <= (V8 - V7) / Ql);
         }
 
         private void Calculate6_btn_Click(object sender, EventArgs e)
