@@ -1597,49 +1597,215 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Verify(Verify11_TB, (ht6 - ht4) / Vh <= (V8 - V7) / Ql);
         }
 
+        /// <summary>
+        /// Step 6: axial velocity of each liquid phase upstream of the weir.
+        /// </summary>
         private void Calculate6_btn_Click(object sender, EventArgs e)
         {
-
+            if (!(Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) && Num(ht3_TB, out double ht3) &&
+                  Num(ht6_TB, out double ht6) && Num(Di_in_TB, out double Di_in) &&
+                  Num(Vaxhm_TB, out double Vaxhm) && Num(Vaxlm_TB, out double Vaxlm)))
+            {
+                NeedNumbers("Step 6");
+                return;
+            }
+            double A31 = FilledArea(Di_in, ht3);
+            double A32 = FilledArea(Di_in, ht6) - A31;
+            Show(Qh_TB2, Qh);
+            Show(A31_TB, A31);
+            Show(Vaxh_TB, Qh / (60 * A31));
+            Verify(Verify12_TB, Qh / (60 * A31) <= Vaxhm);
+            Show(Ql_TB4, Ql);
+            Show(A32_TB, A32);
+            Show(Vaxl_TB, Ql / (60 * A32));
+            Verify(Verify13_TB, Ql / (60 * A32) <= Vaxlm);
         }
 
+        /// <summary>
+        /// Step 7: shell length upstream of the weir.
+        /// </summary>
         private void Calculate7_btn_Click_1(object sender, EventArgs e)
         {
-
+            if (!(Num(Ls_TB, out double Ls) && Num(Lin_TB, out double Lin) && Num(Lout_TB, out double Lout)))
+            {
+                NeedNumbers("Step 7");
+                return;
+            }
+            Show(Ls_TB1, Ls);
+            Show(Lup_TB, Lin + Ls + Lout);
         }
 
+        /// <summary>
+        /// Step 8: light liquid retention and surge volumes downstream of the weir.
+        /// </summary>
         private void Calculate8_btn_Click(object sender, EventArgs e)
         {
+            if (!(Num(hw_TB, out double hw) && Num(Di_in_TB, out double Di_in) && Num(h24_TB, out double h24) &&
+                  Num(h25_TB, out double h25) && Num(h26_TB, out double h26) && Num(Lds_TB, out double Lds) &&
+                  Num(Ql_TB, out double Ql) && Num(tl5_TB, out double tl5) && Num(tl6_TB, out double tl6)))
+            {
+                NeedNumbers("Step 8");
+                return;
+            }
+            double V10 = FilledArea(Di_in, h25) * Lds;
+            Show(hw_TB1, hw);
+            Show(V10_TB, V10);
+            Show(Ql_TB5, Ql);
+            Show(tl5_TB1, tl5);
+            Show(Vr10_TB, Ql * tl5);
+            Verify(Verify14_TB, V10 >= Ql * tl5);
 
+            double V11 = FilledArea(Di_in, h24) * Lds;
+            double V12 = FilledArea(Di_in, h26) * Lds;
+            Show(V11_TB, V11);
+            Show(V12_TB, V12);
+            Show(V13_TB, V12 - V11);
+            Show(Ql_TB6, Ql);
+            Show(tl6_TB1, tl6);
+            Show(Vr13_TB, Ql * tl6);
+            Verify(Verify15_TB, V12 - V11 >= Ql * tl6);
         }
 
+        /// <summary>
+        /// Step 9: vapour velocity against the allowed velocity, and the length the liquid drops
+        /// need to fall out of the gas.
+        /// </summary>
         private void Calculate9_btn_Click_2(object sender, EventArgs e)
         {
-
+            if (!(Num(Kb_TB, out double Kb) && Num(Lup_TB, out double Lup) && Num(Lds_TB, out double Lds) &&
+                  Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g) && Num(Qg_TB, out double Qg) &&
+                  Num(Di_in_TB, out double Di_in) && Num(ht8_TB, out double ht8) && Num(Hv_TB, out double Hv) &&
+                  Num(Lset_TB, out double Lset)))
+            {
+                NeedNumbers("Step 9");
+                return;
+            }
+            // Kb is for a 10 ft vessel; Kadj corrects it for the vessel's length.
+            double Kadj = Kb * Math.Pow((Lup + Lds) / 10, 0.56);
+            double Vmax = Kadj * Math.Sqrt((rho_l - rho_g) / rho_g);
+            double D = Di_in / 12;
+            double Vact = Qg / (60 * (Math.PI * D * D / 4 - FilledArea(Di_in, ht8)));
+            double td = (Hv / 12) / Vmax;
+            Show(Kadj_TB, Kadj);
+            Show(Vmax_TB, Vmax);
+            Show(Vact_TB, Vact);
+            Verify(Verify16_TB, Vact <= Vmax);
+            Show(td_TB, td);
+            Show(Ld_TB, Vact * td);
+            Verify(Verify17_TB, Vact * td <= Lset);
         }
 
+        /// <summary>
+        /// Step 10: a 200 micron light liquid drop settling in the gas over the settling length.
+        /// </summary>
         private void Calculate10_btn_Click_2(object sender, EventArgs e)
         {
-
+            if (!(Num(Vact_TB, out double Vact) && Num(Hv_TB, out double Hv) && Num(Lset_TB, out double Lset) &&
+                  Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g) && Num(mu_g_TB, out double mu_g)))
+            {
+                NeedNumbers("Step 10");
+                return;
+            }
+            double d = 200e-6 / 0.3048;
+            // Stokes' law in ft/s, with mu_g converted from cP to lb/(ft s).
+            double Vvhm = 32.174 * d * d * (rho_l - rho_g) / (18 * mu_g * 6.7197e-4);
+            double Hset = Hv / 12;
+            double Vset = Vvhm * Lset / Hset;
+            Show(Vvh_TB, Vact);
+            Show(Hset_TB, Hset);
+            Show(Lset_TB1, Lset);
+            Show(Vvhm_TB, Vvhm);
+            Show(Vset_TB, Vset);
+            Verify(Verify18_TB, Vact <= Vset);
         }
 
+        /// <summary>
+        /// Step 11: mesh pad area, with K de-rated above 100 psig.
+        /// </summary>
         private void Calculate11_btn_Click_1(object sender, EventArgs e)
         {
-
+            if (!(Num(Ksv_TB, out double Ksv) && Num(Pg_TB, out double Pg) && Num(Qg_TB, out double Qg) &&
+                  Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g)))
+            {
+                NeedNumbers("Step 11");
+                return;
+            }
+            double Kv = Pg > 100 ? Ksv - 0.0001 * (Pg - 100) : Ksv;
+            double Acalc_m = Qg / (60 * Kv * Math.Sqrt((rho_l - rho_g) / rho_g));
+            Show(Kv_TB, Kv);
+            Show(Acalc_m_TB, Acalc_m);
+            Show(DimSQ_m_TB, Math.Sqrt(Acalc_m));
         }
 
+        /// <summary>
+        /// Step 12: velocity head of the mixed fluid in the inlet nozzle picked in NPS1_CB.
+        /// </summary>
         private void Calculate12_btn_Click_1(object sender, EventArgs e)
         {
-
+            if (!(Num(NDo1_TB, out double NDo1) && Num(Tn1_TB, out double Tn1) && Num(Qg_TB, out double Qg) &&
+                  Num(Ql_TB, out double Ql) && Num(Qh_TB, out double Qh) && Num(rho_m_TB, out double rho_m) &&
+                  Num(J1_Limit_TB, out double J1_Limit)))
+            {
+                NeedNumbers("Step 12");
+                return;
+            }
+            double d = (NDo1 - 2 * Tn1) / 12;
+            double Vin = (Qg + Ql + Qh) / (60 * Math.PI * d * d / 4);
+            Show(Vin_TB, Vin);
+            Show(J1_TB, rho_m * Vin * Vin);
+            Verify(Verify19_TB, rho_m * Vin * Vin <= J1_Limit);
         }
 
+        /// <summary>
+        /// Step 13: velocity head of the gas in the outlet nozzle picked in NPS2_CB.
+        /// </summary>
         private void Calculate13_btn_Click(object sender, EventArgs e)
         {
-
+            if (!(Num(NDo2_TB, out double NDo2) && Num(Tn2_TB, out double Tn2) && Num(Qg_TB, out double Qg) &&
+                  Num(rho_g_TB, out double rho_g) && Num(J2_Limit_TB, out double J2_Limit)))
+            {
+                NeedNumbers("Step 13");
+                return;
+            }
+            double d = (NDo2 - 2 * Tn2) / 12;
+            double Vout = Qg / (60 * Math.PI * d * d / 4);
+            Show(Vout_TB, Vout);
+            Show(J2_TB, rho_g * Vout * Vout);
+            Verify(Verify20_TB, rho_g * Vout * Vout <= J2_Limit);
         }
 
+        /// <summary>
+        /// Step 14: the final design, gathered from the earlier steps, with the retention times
+        /// that the chosen volumes give.
+        /// </summary>
         private void Calculate14_btn_Click(object sender, EventArgs e)
         {
-
+            TextBox[] levels = { ht1_TB, ht2_TB, ht3_TB, ht4_TB, ht5_TB, ht6_TB, hw_TB, ht7_TB, ht8_TB, ht9_TB, Hv_TB, h24_TB, h25_TB, h26_TB };
+            TextBox[] levelsShown = { ht1_TB2, ht2_TB2, ht3_TB2, ht4_TB2, ht5_TB2, ht6_TB2, hw_TB2, ht7_TB2, ht8_TB2, ht9_TB2, Hv_TB2, h24_TB2, h25_TB2, h26_TB2 };
+            double[] level = new double[levels.Length];
+            if (!(Num(Di_TB, out double Di) && Num(Di_in_TB, out double Di_in) && Num(Lup_TB, out double Lup) &&
+                  Num(Lds_TB, out double Lds) && Num(V1_TB, out double V1) && Num(V2_TB, out double V2) &&
+                  Num(V10_TB, out double V10) && Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) &&
+                  levels.Select((box, i) => Num(box, out level[i])).All(read => read)))
+            {
+                NeedNumbers("Step 14");
+                return;
+            }
+            Show(Di_TB2, Di);
+            Show(Di_in_TB2, Di_in);
+            Show(Lup_TB2, Lup);
+            Show(Lds_TB2, Lds);
+            Show(Ltc_TB2, Lup + Lds);
+            for (int i = 0; i < levels.Length; i++)
+            {
+                Show(levelsShown[i], level[i]);
+            }
+            Show(V1_TB2, V1);
+            Show(V2_TB2, V2);
+            Show(V10_TB2, V10);
+            Show(t21_TB2, V1 / Qh);
+            Show(t22_TB2, V2 / Ql);
+            Show(t23_TB2, V10 / Ql);
         }
     }
 
