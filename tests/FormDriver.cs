@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using ThreePhaseHorizontalSepSizingTrial;
@@ -44,6 +45,15 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
             {
                 this[namesAndValues[i]] = namesAndValues[i + 1];
             }
+        }
+
+        /// <summary>
+        /// A check shows PASS on light green, or FAIL on red.
+        /// </summary>
+        public void AssertVerify(string verifyBox, bool pass)
+        {
+            Assert.Equal(pass ? "PASS" : "FAIL", this[verifyBox]);
+            Assert.Equal(pass ? Color.LightGreen : Color.Red, Get<TextBox>(verifyBox).BackColor);
         }
 
         public void Click(string button)

@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ThreePhaseHorizontalSepSizingTrial.Tests
@@ -10,12 +8,6 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
     /// </summary>
     public class Steps1To5Tests
     {
-        private static void AssertPass(FormDriver d, string verifyBox)
-        {
-            Assert.Equal("PASS", d[verifyBox]);
-            Assert.Equal(Color.LightGreen, d.Get<TextBox>(verifyBox).BackColor);
-        }
-
         [Fact]
         public void Calculate1_GasDensityMassFlowAndActualFlow()
         {
@@ -72,8 +64,8 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("24", d["Hvr_TB"]);
                 Assert.Equal("84", d["ht_TB"]);
                 Assert.Equal("84", d["Di_in_TB1"]);
-                AssertPass(d, "Verify1_TB");
-                AssertPass(d, "Verify2_TB");
+                d.AssertVerify("Verify1_TB", true);
+                d.AssertVerify("Verify2_TB", true);
             }
         }
 
@@ -100,7 +92,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("2.7259", d["ts2_TB"]);
                 foreach (string verify in new[] { "Verify3_TB", "Verify4_TB", "Verify5_TB", "Verify6_TB", "Verify7_TB" })
                 {
-                    AssertPass(d, verify);
+                    d.AssertVerify(verify, true);
                 }
             }
         }
@@ -129,7 +121,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("2.3005", d["tr6_TB"]);
                 foreach (string verify in new[] { "Verify8_TB", "Verify9_TB", "Verify10_TB", "Verify11_TB" })
                 {
-                    AssertPass(d, verify);
+                    d.AssertVerify(verify, true);
                 }
             }
         }
@@ -144,14 +136,13 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 d.Click("Calculate3_btn");
 
                 Assert.Equal("14", d["Hv_TB"]);
-                Assert.Equal("FAIL", d["Verify1_TB"]);
-                Assert.Equal(Color.Red, d.Get<TextBox>("Verify1_TB").BackColor);
+                d.AssertVerify("Verify1_TB", false);
 
                 d["Di_in_TB"] = "150";
                 d.Click("Calculate3_btn");
 
                 Assert.Equal("30", d["Hvr_TB"]);
-                Assert.Equal("PASS", d["Verify1_TB"]);
+                d.AssertVerify("Verify1_TB", true);
             }
         }
 

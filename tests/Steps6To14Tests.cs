@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,12 +9,6 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
     /// </summary>
     public class Steps6To14Tests
     {
-        private static void AssertVerify(FormDriver d, string verifyBox, bool pass)
-        {
-            Assert.Equal(pass ? "PASS" : "FAIL", d[verifyBox]);
-            Assert.Equal(pass ? Color.LightGreen : Color.Red, d.Get<TextBox>(verifyBox).BackColor);
-        }
-
         [Fact]
         public void Calculate6_AxialVelocities()
         {
@@ -28,8 +21,8 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("0.0104", d["Vaxh_TB"]);
                 Assert.Equal("7.7213", d["A32_TB"]);
                 Assert.Equal("0.0216", d["Vaxl_TB"]);
-                AssertVerify(d, "Verify12_TB", true);
-                AssertVerify(d, "Verify13_TB", true);
+                d.AssertVerify("Verify12_TB", true);
+                d.AssertVerify("Verify13_TB", true);
             }
         }
 
@@ -61,8 +54,8 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("85.456", d["V12_TB"]);
                 Assert.Equal("58.4768", d["V13_TB"]);
                 Assert.Equal("30", d["Vr13_TB"]);
-                AssertVerify(d, "Verify14_TB", true);
-                AssertVerify(d, "Verify15_TB", true);
+                d.AssertVerify("Verify14_TB", true);
+                d.AssertVerify("Verify15_TB", true);
             }
         }
 
@@ -80,8 +73,8 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("0.8969", d["Vact_TB"]);
                 Assert.Equal("0.3836", d["td_TB"]);
                 Assert.Equal("0.344", d["Ld_TB"]);
-                AssertVerify(d, "Verify16_TB", true);
-                AssertVerify(d, "Verify17_TB", true);
+                d.AssertVerify("Verify16_TB", true);
+                d.AssertVerify("Verify17_TB", true);
             }
         }
 
@@ -98,7 +91,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal("20", d["Lset_TB1"]);
                 Assert.Equal("4.2564", d["Vvhm_TB"]);
                 Assert.Equal("26.8827", d["Vset_TB"]);
-                AssertVerify(d, "Verify18_TB", true);
+                d.AssertVerify("Verify18_TB", true);
             }
         }
 
@@ -141,7 +134,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
 
                 Assert.Equal("44.3837", d["Vin_TB"]);
                 Assert.Equal("2403.2935", d["J1_TB"]);
-                AssertVerify(d, "Verify19_TB", true);
+                d.AssertVerify("Verify19_TB", true);
             }
         }
 
@@ -155,7 +148,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
 
                 Assert.Equal("43.6641", d["Vout_TB"]);
                 Assert.Equal("766.6248", d["J2_TB"]);
-                AssertVerify(d, "Verify20_TB", true);
+                d.AssertVerify("Verify20_TB", true);
             }
         }
 
@@ -169,7 +162,7 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 d.CalculateThrough("Calculate13_btn");
 
                 Assert.Equal("11839.0543", d["J2_TB"]);
-                AssertVerify(d, "Verify20_TB", false);
+                d.AssertVerify("Verify20_TB", false);
             }
         }
 
