@@ -1520,11 +1520,11 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Show(Vr3_TB, Ql * (tl1 + tl3));
             Verify(Verify5_TB, V3 >= Ql * (tl1 + tl3));
 
-            const double Vmax = 10;
+            const double Vhmax = 10, Vlmax = 10;
             double Vh_calc = 2.06151e-5 * Dph * Dph * (rho_h - rho_l) / mu_l;
-            double Vh = Math.Min(Vh_calc, Vmax);
+            double Vh = Math.Min(Vh_calc, Vhmax);
             Show(Vh_calc_TB, Vh_calc);
-            Show(Vhmax_TB, Vmax);
+            Show(Vhmax_TB, Vhmax);
             Show(Vh_TB, Vh);
             Show(h5_TB2, h5);
             Show(ts1_TB, h5 / Vh);
@@ -1532,9 +1532,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Verify(Verify6_TB, h5 / Vh <= tl1);
 
             double Vl_calc = 2.06151e-5 * Dpl * Dpl * (rho_h - rho_l) / mu_h;
-            double Vl = Math.Min(Vl_calc, Vmax);
+            double Vl = Math.Min(Vl_calc, Vlmax);
             Show(Vl_calc_TB, Vl_calc);
-            Show(Vlmax_TB, Vmax);
+            Show(Vlmax_TB, Vlmax);
             Show(Vl_TB, Vl);
             Show(ht3_TB3, ht3);
             Show(ts2_TB, ht3 / Vl);
