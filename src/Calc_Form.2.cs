@@ -1507,39 +1507,44 @@ namespace ThreePhaseHorizontalSepSizingTrial
             double V1 = FilledArea(Di_in, ht3) * Ls;
             double V2 = (FilledArea(Di_in, ht6) - FilledArea(Di_in, ht3)) * Ls;
             double V3 = (FilledArea(Di_in, ht7) - FilledArea(Di_in, ht3)) * Ls;
+            double Vr1 = Qh * th1;
+            double Vr2 = Ql * tl1;
+            double Vr3 = Ql * (tl1 + tl3);
             Show(ht3_TB1, ht3);
             Show(V1_TB, V1);
-            Show(Vr1_TB, Qh * th1);
-            Verify(Verify3_TB, V1 >= Qh * th1);
+            Show(Vr1_TB, Vr1);
+            Verify(Verify3_TB, V1 >= Vr1);
             Show(h5_TB1, h5);
             Show(V2_TB, V2);
-            Show(Vr2_TB, Ql * tl1);
-            Verify(Verify4_TB, V2 >= Ql * tl1);
+            Show(Vr2_TB, Vr2);
+            Verify(Verify4_TB, V2 >= Vr2);
             Show(h11_TB, ht7 - ht3);
             Show(V3_TB, V3);
-            Show(Vr3_TB, Ql * (tl1 + tl3));
-            Verify(Verify5_TB, V3 >= Ql * (tl1 + tl3));
+            Show(Vr3_TB, Vr3);
+            Verify(Verify5_TB, V3 >= Vr3);
 
             const double Vhmax = 10, Vlmax = 10;
             double Vh_calc = 2.06151e-5 * Dph * Dph * (rho_h - rho_l) / mu_l;
             double Vh = Math.Min(Vh_calc, Vhmax);
+            double ts1 = h5 / Vh;
             Show(Vh_calc_TB, Vh_calc);
             Show(Vhmax_TB, Vhmax);
             Show(Vh_TB, Vh);
             Show(h5_TB2, h5);
-            Show(ts1_TB, h5 / Vh);
+            Show(ts1_TB, ts1);
             Show(tl1_TB1, tl1);
-            Verify(Verify6_TB, h5 / Vh <= tl1);
+            Verify(Verify6_TB, ts1 <= tl1);
 
             double Vl_calc = 2.06151e-5 * Dpl * Dpl * (rho_h - rho_l) / mu_h;
             double Vl = Math.Min(Vl_calc, Vlmax);
+            double ts2 = ht3 / Vl;
             Show(Vl_calc_TB, Vl_calc);
             Show(Vlmax_TB, Vlmax);
             Show(Vl_TB, Vl);
             Show(ht3_TB3, ht3);
-            Show(ts2_TB, ht3 / Vl);
+            Show(ts2_TB, ts2);
             Show(th1_TB1, th1);
-            Verify(Verify7_TB, ht3 / Vl <= th1);
+            Verify(Verify7_TB, ts2 <= th1);
         }
 
         /// <summary>
@@ -1557,44 +1562,52 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 return;
             }
             double V4 = FilledArea(Di_in, ht4) * Ls;
+            double ts3 = ht4 / Vl;
+            double tr3 = V4 / Qh;
             Show(ht4_TB1, ht4);
             Show(Vl_TB1, Vl);
-            Show(ts3_TB, ht4 / Vl);
+            Show(ts3_TB, ts3);
             Show(V4_TB, V4);
             Show(Qh_TB1, Qh);
-            Show(tr3_TB, V4 / Qh);
-            Verify(Verify8_TB, ht4 / Vl <= V4 / Qh);
+            Show(tr3_TB, tr3);
+            Verify(Verify8_TB, ts3 <= tr3);
 
             double V5 = FilledArea(Di_in, ht5) * Ls;
+            double ts4 = (ht5 - ht3) / Vh;
+            double tr4 = (V5 - V1) / Ql;
             Show(h21_TB, ht5 - ht3);
             Show(Vh_TB1, Vh);
-            Show(ts4_TB, (ht5 - ht3) / Vh);
+            Show(ts4_TB, ts4);
             Show(V5_TB, V5);
             Show(V1_TB1, V1);
             Show(V6_TB, V5 - V1);
             Show(Ql_TB1, Ql);
-            Show(tr4_TB, (V5 - V1) / Ql);
-            Verify(Verify9_TB, (ht5 - ht3) / Vh <= (V5 - V1) / Ql);
+            Show(tr4_TB, tr4);
+            Verify(Verify9_TB, ts4 <= tr4);
 
+            double ts5 = (ht7 - ht3) / Vh;
+            double tr5 = V3 / Ql;
             Show(h22_TB, ht7 - ht3);
             Show(Vh_TB2, Vh);
-            Show(ts5_TB, (ht7 - ht3) / Vh);
+            Show(ts5_TB, ts5);
             Show(V3_TB1, V3);
             Show(Ql_TB2, Ql);
-            Show(tr5_TB, V3 / Ql);
-            Verify(Verify10_TB, (ht7 - ht3) / Vh <= V3 / Ql);
+            Show(tr5_TB, tr5);
+            Verify(Verify10_TB, ts5 <= tr5);
 
             double V7 = FilledArea(Di_in, ht4) * Ls;
             double V8 = FilledArea(Di_in, ht6) * Ls;
+            double ts6 = (ht6 - ht4) / Vh;
+            double tr6 = (V8 - V7) / Ql;
             Show(h23_TB, ht6 - ht4);
             Show(Vh_TB3, Vh);
-            Show(ts6_TB, (ht6 - ht4) / Vh);
+            Show(ts6_TB, ts6);
             Show(V7_TB, V7);
             Show(V8_TB, V8);
             Show(V9_TB, V8 - V7);
             Show(Ql_TB3, Ql);
-            Show(tr6_TB, (V8 - V7) / Ql);
-            Verify(Verify11_TB, (ht6 - ht4) / Vh <= (V8 - V7) / Ql);
+            Show(tr6_TB, tr6);
+            Verify(Verify11_TB, ts6 <= tr6);
         }
 
         /// <summary>
@@ -1613,12 +1626,14 @@ namespace ThreePhaseHorizontalSepSizingTrial
             double A32 = FilledArea(Di_in, ht6) - A31;
             Show(Qh_TB2, Qh);
             Show(A31_TB, A31);
-            Show(Vaxh_TB, Qh / (60 * A31));
-            Verify(Verify12_TB, Qh / (60 * A31) <= Vaxhm);
+            double Vaxh = Qh / (60 * A31);
+            Show(Vaxh_TB, Vaxh);
+            Verify(Verify12_TB, Vaxh <= Vaxhm);
             Show(Ql_TB4, Ql);
             Show(A32_TB, A32);
-            Show(Vaxl_TB, Ql / (60 * A32));
-            Verify(Verify13_TB, Ql / (60 * A32) <= Vaxlm);
+            double Vaxl = Ql / (60 * A32);
+            Show(Vaxl_TB, Vaxl);
+            Verify(Verify13_TB, Vaxl <= Vaxlm);
         }
 
         /// <summary>
@@ -1648,22 +1663,25 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 return;
             }
             double V10 = FilledArea(Di_in, h25) * Lds;
+            double Vr10 = Ql * tl5;
             Show(hw_TB1, hw);
             Show(V10_TB, V10);
             Show(Ql_TB5, Ql);
             Show(tl5_TB1, tl5);
-            Show(Vr10_TB, Ql * tl5);
-            Verify(Verify14_TB, V10 >= Ql * tl5);
+            Show(Vr10_TB, Vr10);
+            Verify(Verify14_TB, V10 >= Vr10);
 
             double V11 = FilledArea(Di_in, h24) * Lds;
             double V12 = FilledArea(Di_in, h26) * Lds;
+            double V13 = V12 - V11;
+            double Vr13 = Ql * tl6;
             Show(V11_TB, V11);
             Show(V12_TB, V12);
-            Show(V13_TB, V12 - V11);
+            Show(V13_TB, V13);
             Show(Ql_TB6, Ql);
             Show(tl6_TB1, tl6);
-            Show(Vr13_TB, Ql * tl6);
-            Verify(Verify15_TB, V12 - V11 >= Ql * tl6);
+            Show(Vr13_TB, Vr13);
+            Verify(Verify15_TB, V13 >= Vr13);
         }
 
         /// <summary>
@@ -1686,13 +1704,14 @@ namespace ThreePhaseHorizontalSepSizingTrial
             double D = Di_in / 12;
             double Vact = Qg / (60 * (Math.PI * D * D / 4 - FilledArea(Di_in, ht8)));
             double td = (Hv / 12) / Vmax;
+            double Ld = Vact * td;
             Show(Kadj_TB, Kadj);
             Show(Vmax_TB, Vmax);
             Show(Vact_TB, Vact);
             Verify(Verify16_TB, Vact <= Vmax);
             Show(td_TB, td);
-            Show(Ld_TB, Vact * td);
-            Verify(Verify17_TB, Vact * td <= Lset);
+            Show(Ld_TB, Ld);
+            Verify(Verify17_TB, Ld <= Lset);
         }
 
         /// <summary>
@@ -1752,8 +1771,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
             double d = (NDo1 - 2 * Tn1) / 12;
             double Vin = (Qg + Ql + Qh) / (60 * Math.PI * d * d / 4);
             Show(Vin_TB, Vin);
-            Show(J1_TB, rho_m * Vin * Vin);
-            Verify(Verify19_TB, rho_m * Vin * Vin <= J1_Limit);
+            double J1 = rho_m * Vin * Vin;
+            Show(J1_TB, J1);
+            Verify(Verify19_TB, J1 <= J1_Limit);
         }
 
         /// <summary>
@@ -1770,8 +1790,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
             double d = (NDo2 - 2 * Tn2) / 12;
             double Vout = Qg / (60 * Math.PI * d * d / 4);
             Show(Vout_TB, Vout);
-            Show(J2_TB, rho_g * Vout * Vout);
-            Verify(Verify20_TB, rho_g * Vout * Vout <= J2_Limit);
+            double J2 = rho_g * Vout * Vout;
+            Show(J2_TB, J2);
+            Verify(Verify20_TB, J2 <= J2_Limit);
         }
 
         /// <summary>
