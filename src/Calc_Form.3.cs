@@ -955,16 +955,17 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 float desiredHeight = (image.Height * 100) / image.VerticalResolution;
                 // A ratio above 1 means the image is larger than the margin box in that direction.
                 // With a 1000-wide image and a 650-wide margin box (Letter with 1 in margins),
-                // xRatio = 1000 / 650 ≈ 1.54.
+                // xRatio = 1000 / 650 ≈ 1.54. The height is measured against the part of the margin
+                // box below y 400, where the image is drawn: 600 on Letter with 1 in margins.
                 float xRatio = desiredWidth / e.MarginBounds.Width;
-                float yRatio = desiredHeight / e.MarginBounds.Height;
+                float yRatio = desiredHeight / (e.MarginBounds.Bottom - 400);
                 // Images that already fit are printed at their natural size and never enlarged.
                 // The single | evaluates both comparisons, but the result is the same as with ||.
                 if (xRatio > 1 | yRatio > 1)
                 {
                     // Dividing both sides by the larger ratio keeps the aspect ratio and makes the
                     // tighter side exactly fill the box. For example, 1000 × 600 with xRatio 1.54
-                    // and yRatio 0.67 becomes 650 × 390.
+                    // and yRatio 1.0 becomes 650 × 390.
                     if (xRatio > yRatio)
                     {
                         desiredWidth = (desiredWidth / xRatio);
@@ -980,8 +981,8 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 }
 
                 // The image is placed at a fixed (75, 400), not at the MarginBounds origin, so the
-                // fit check above limits only its size. The int casts truncate, so 389.9 prints as
-                // 389.
+                // fit check above limits only its size, which keeps it above the bottom margin. The
+                // int casts truncate, so 389.9 prints as 389.
                 e.Graphics.DrawImage(pictureBox1.Image, 75, 400, (int)desiredWidth, (int)desiredHeight);
                 // Sheet 10 is the only branch that ends the job. Setting this to false stops
                 // further PrintPage calls.

@@ -91,5 +91,32 @@ namespace ThreePhaseHorizontalSepSizingTrial.Tests
                 Assert.Equal(10, preview.GetPreviewPageInfo().Length);
             }
         }
+
+        [Fact]
+        public void Report_ShrinksATallDrawingToEndAtTheBottomMarginOfSheet10()
+        {
+            using (var d = new FormDriver())
+            using (var drawing = new Bitmap(600, 1000))
+            {
+                drawing.SetResolution(96, 96);
+                using (var g = Graphics.FromImage(drawing))
+                {
+                    g.Clear(Color.Red);
+                }
+                d.Get<PictureBox>("pictureBox1").Image = drawing;
+                var report = d.Get<PrintDocument>("printDocument2");
+                var preview = new PreviewPrintController();
+                report.PrintController = preview;
+
+                report.Print();
+
+                // The preview draws one pixel per hundredth of an inch, the unit of the margins.
+                var sheet10 = (Bitmap)preview.GetPreviewPageInfo()[9].Image;
+                var page = report.DefaultPageSettings;
+                int marginBottom = page.PaperSize.Height - page.Margins.Bottom;
+                Assert.Equal(Color.Red.ToArgb(), sheet10.GetPixel(200, marginBottom - 3).ToArgb());
+                Assert.NotEqual(Color.Red.ToArgb(), sheet10.GetPixel(200, marginBottom + 3).ToArgb());
+            }
+        }
     }
 }
