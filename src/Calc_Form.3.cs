@@ -41,6 +41,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Font drawfont3 = new Font("Arial", 18, (FontStyle.Bold | FontStyle.Underline), GraphicsUnit.Pixel);
             Font drawfont4 = new Font("Arial", 20, (FontStyle.Bold | FontStyle.Italic), GraphicsUnit.Pixel);
             Font drawfont5 = new Font("Arial", 16, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
+            Font counterfont = new Font("Times new roman", 12, FontStyle.Bold);
 
             //Sheet 1
             if (page == 1)
@@ -52,7 +53,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 // The sheet total is fixed in each string. Adding or removing a sheet means
                 // editing all ten counters and the page == 10 branch that ends the job.
-                e.Graphics.DrawString("Sheet 1 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 1 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
                 e.Graphics.DrawString(email_RTB.Text, drawfont2, Brushes.Black, new Point(500, 170));
                 e.Graphics.DrawString(website_RTB.Text, drawfont2, Brushes.Black, new Point(500, 190));
@@ -162,7 +163,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 // between y 110 and 120 from sheet to sheet.
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 2 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 2 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 2
@@ -269,7 +270,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 3 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 3 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 110));
 
                 //Step 3
@@ -378,7 +379,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 4 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 4 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 4
@@ -483,7 +484,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 5 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 5 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 5
@@ -575,7 +576,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 6 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 6 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 6
@@ -673,7 +674,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 7 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 7 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 8
@@ -760,7 +761,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 8 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 8 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 11
@@ -837,7 +838,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             {
                 e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
-                e.Graphics.DrawString("Sheet 9 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 9 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 //Step 14
@@ -942,7 +943,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 // The counter starts 10 units further left than on the other sheets because "10 of
                 // 10" is wider than the single-digit counters.
-                e.Graphics.DrawString("Sheet 10 of 10", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 660, 90);
+                e.Graphics.DrawString("Sheet 10 of 10", counterfont, Brushes.Black, 660, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
 
                 // pictureBox1 must hold an image before sheet 10 is printed. A null Image throws
@@ -991,6 +992,15 @@ namespace ThreePhaseHorizontalSepSizingTrial
             // This runs after every sheet, including the last, so page is 11 once a full job has
             // finished. The starting value of page decides which sheet the next job prints first.
             page++;
+            blackPen.Dispose();
+            drawfont.Dispose();
+            drawfont1.Dispose();
+            drawfont1_5.Dispose();
+            drawfont2.Dispose();
+            drawfont3.Dispose();
+            drawfont4.Dispose();
+            drawfont5.Dispose();
+            counterfont.Dispose();
         }
     
     }
