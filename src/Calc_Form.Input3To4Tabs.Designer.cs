@@ -2,7 +2,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 {
     public partial class Calc_Form : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeInput3To4Tabs()
         {
             this.Di_in_Label1.TabIndex = 601;
             this.Di_in_Label1.Text = "Vessel Inside diameter, Di_in";

@@ -2,7 +2,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 {
     public partial class Calc_Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeInput1To3Tabs()
         {
             this.mg_TB.Location = new System.Drawing.Point(492, 702);
             this.mg_TB.Name = "mg_TB";

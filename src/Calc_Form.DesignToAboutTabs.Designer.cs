@@ -10,7 +10,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// Builds design, figure, help and about tabs and the menu, then resumes layout for all
         /// tabs.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeDesignToAboutTabs()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(ThreePhaseHorizontalSepSizingTrial.Calc_Form));

@@ -1179,12 +1179,12 @@ namespace ThreePhaseHorizontalSepSizingTrial
             // mg_TB
             // 
             this.mg_TB.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeInput1To3Tabs();
+            this.InitializeInput3To4Tabs();
+            this.InitializeInput4To5Tabs();
+            this.InitializeInput5To7Tabs();
+            this.InitializeInput7To8Tabs();
+            this.InitializeDesignToAboutTabs();
         }
         #endregion
     }

@@ -11,7 +11,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Lays out Input7 and Input8; results are read-only, only KeyDown-wired boxes take input.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeInput7To8Tabs()
         {
             Input7Tab.Controls.Add(label246);
             Input7Tab.Controls.Add(Lset_Label);

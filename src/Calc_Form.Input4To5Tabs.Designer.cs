@@ -2,7 +2,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 {
     public partial class Calc_Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeInput4To5Tabs()
         {            this.Vr3_TB.Location = new System.Drawing.Point(486, 609);
             this.Vr3_TB.Name = "Vr3_TB";
             this.Vr3_TB.ReadOnly = true;

@@ -8,9 +8,6 @@ using System.Drawing.Imaging;
 
 namespace ThreePhaseHorizontalSepSizingTrial
 {
-    /// <summary>
-    /// Partial class Calc_Form : Form
-    /// </summary>
     public partial class Calc_Form : System.Windows.Forms.Form
     {
 
@@ -18,9 +15,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
         #region Initialize Fields
 
         /// <summary>
-        /// InitializeComponentPart5
+        /// Sets up the rest of Input5, then Input6 and the start of Input7.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeInput5To7Tabs()
         {
             // 
             // V4_TB
