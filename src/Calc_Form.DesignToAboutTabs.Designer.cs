@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace ThreePhaseHorizontalSepSizingTrial
 {

@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using System.Linq;
 using System.Xml.Linq;
-using System.Reflection;
 
 
 namespace ThreePhaseHorizontalSepSizingTrial
@@ -28,11 +24,11 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         public void Calc_Form_Load(object sender, EventArgs e)
         {
-            // CC1 and CC2 must fill the lists before SelectedIndex is set to 0. An empty list at
+            // FillNPS1Combo and FillNPS2Combo must fill the lists before SelectedIndex is set to 0. An empty list at
             // this point makes the assignment throw ArgumentOutOfRangeException. The pipe table
             // therefore needs at least one Pipe entry.
-            CC1();
-            CC2();
+            FillNPS1Combo();
+            FillNPS2Combo();
             NPS1_CB.SelectedIndex = 0;
             NPS2_CB.SelectedIndex = 0;
         }
@@ -42,13 +38,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// Distinct keeps the first occurrence, so entries appear in document order with repeats
         /// dropped.
         /// </summary>
-        public void CC1()
+        public void FillNPS1Combo()
         {
-            var doc = new XDocument();
-            doc = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
-
-            DataSet ds = new System.Data.DataSet();
-            ds.ReadXml(doc.CreateReader());
+            var doc = XDocument.Parse(GetResourceTextFile1("PipeSizeData.xml"));
 
             // Only PipeSizeAndSchedule children of Pipe elements count. Pipe elements without that
             // child add nothing.
@@ -59,16 +51,12 @@ namespace ThreePhaseHorizontalSepSizingTrial
         }
 
         /// <summary>
-        /// Fills NPS2_CB the same way as CC1 fills NPS1_CB. It reads and parses the resource a
+        /// Fills NPS2_CB the same way as FillNPS1Combo fills NPS1_CB. It reads and parses the resource a
         /// second time.
         /// </summary>
-        public void CC2()
+        public void FillNPS2Combo()
         {
-            var doc = new XDocument();
-            doc = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
-
-            DataSet ds = new System.Data.DataSet();
-            ds.ReadXml(doc.CreateReader());
+            var doc = XDocument.Parse(GetResourceTextFile2("PipeSizeData.xml"));
 
             foreach (var sch in doc.Root.Descendants("Pipe").Elements("PipeSizeAndSchedule").Select(x => x.Value).Distinct().ToList())
             {
@@ -106,15 +94,14 @@ namespace ThreePhaseHorizontalSepSizingTrial
         {
             string result = string.Empty;
 
-
-                using (Stream stream = this.GetType().Assembly.
+            using (Stream stream = this.GetType().Assembly.
                        GetManifestResourceStream("ThreePhaseHorizontalSepSizingTrial.Properties.Resources." + filename))
+            {
+                using (StreamReader sr = new StreamReader(stream))
                 {
-                    using (StreamReader sr = new StreamReader(stream))
-                    {
-                       result = sr.ReadToEnd();}
-                    }
-
+                    result = sr.ReadToEnd();
+                }
+            }
             return result;
         }
 
@@ -405,72 +392,72 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 // One value per line, in this exact order. The load handler reads them back by
                 // position. A value that contains a line break shifts every value after it down by
                 // one line on reload.
-                StreamWriter fs = new StreamWriter(saveFileDialog1.FileName.ToString());
+                StreamWriter writer = new StreamWriter(saveFileDialog1.FileName);
                 // Only user inputs are written. Derived fields such as rho_g_TB, mg_TB, Qg_TB,
                 // Vts_TB, the Di_calc and Verify boxes, and the output tab are not saved, so they
                 // are blank after a reload.
-                fs.WriteLine(Client_TB.Text);
-                fs.WriteLine(Description_TB.Text);
-                fs.WriteLine(ProjectName_TB.Text);
-                fs.WriteLine(ProjectNumber_TB.Text);
-                fs.WriteLine(DesignedBy_TB.Text);
-                fs.WriteLine(Date_TB.Text);
-                fs.WriteLine(Pg_TB.Text);
-                fs.WriteLine(Pa_TB.Text);
-                fs.WriteLine(Tf_TB.Text);
-                fs.WriteLine(Qgs_TB.Text);
-                fs.WriteLine(MW_TB.Text);
-                fs.WriteLine(Z_TB.Text);
-                fs.WriteLine(mu_g_TB.Text);
-                fs.WriteLine(Ql_TB.Text);
-                fs.WriteLine(rho_l_TB.Text);
-                fs.WriteLine(mu_l_TB.Text);
-                fs.WriteLine(Qh_TB.Text);
-                fs.WriteLine(rho_h_TB.Text);
-                fs.WriteLine(mu_h_TB.Text);
-                fs.WriteLine(rho_m_TB.Text);
-                fs.WriteLine(th1_TB.Text);
-                fs.WriteLine(th2_TB.Text);
-                fs.WriteLine(th3_TB.Text);
-                fs.WriteLine(tl1_TB.Text);
-                fs.WriteLine(tl2_TB.Text);
-                fs.WriteLine(tl3_TB.Text);
-                fs.WriteLine(tl4_TB.Text);
-                fs.WriteLine(tl5_TB.Text);
-                fs.WriteLine(tl6_TB.Text);
-                fs.WriteLine(Dph_TB.Text);
-                fs.WriteLine(Dpl_TB.Text);
-                fs.WriteLine(L_over_D_TB.Text);
-                fs.WriteLine(Vr_TB.Text);
-                fs.WriteLine(Di_in_TB.Text);
-                fs.WriteLine(Ls_TB.Text);
-                fs.WriteLine(h1_TB.Text);
-                fs.WriteLine(h2_TB.Text);
-                fs.WriteLine(h3_TB.Text);
-                fs.WriteLine(h4_TB.Text);
-                fs.WriteLine(h5_TB.Text);
-                fs.WriteLine(h6_TB.Text);
-                fs.WriteLine(h7_TB.Text);
-                fs.WriteLine(h8_TB.Text);
-                fs.WriteLine(h9_TB.Text);
-                fs.WriteLine(Vaxhm_TB.Text);
-                fs.WriteLine(Vaxlm_TB.Text);
-                fs.WriteLine(Lin_TB.Text);
-                fs.WriteLine(Lout_TB.Text);
-                fs.WriteLine(Lds_TB.Text);
-                fs.WriteLine(h24_TB.Text);
-                fs.WriteLine(h25_TB.Text);
-                fs.WriteLine(h26_TB.Text);
-                fs.WriteLine(Kb_TB.Text);
-                fs.WriteLine(Lset_TB.Text);
-                fs.WriteLine(Ksv_TB.Text);
+                writer.WriteLine(Client_TB.Text);
+                writer.WriteLine(Description_TB.Text);
+                writer.WriteLine(ProjectName_TB.Text);
+                writer.WriteLine(ProjectNumber_TB.Text);
+                writer.WriteLine(DesignedBy_TB.Text);
+                writer.WriteLine(Date_TB.Text);
+                writer.WriteLine(Pg_TB.Text);
+                writer.WriteLine(Pa_TB.Text);
+                writer.WriteLine(Tf_TB.Text);
+                writer.WriteLine(Qgs_TB.Text);
+                writer.WriteLine(MW_TB.Text);
+                writer.WriteLine(Z_TB.Text);
+                writer.WriteLine(mu_g_TB.Text);
+                writer.WriteLine(Ql_TB.Text);
+                writer.WriteLine(rho_l_TB.Text);
+                writer.WriteLine(mu_l_TB.Text);
+                writer.WriteLine(Qh_TB.Text);
+                writer.WriteLine(rho_h_TB.Text);
+                writer.WriteLine(mu_h_TB.Text);
+                writer.WriteLine(rho_m_TB.Text);
+                writer.WriteLine(th1_TB.Text);
+                writer.WriteLine(th2_TB.Text);
+                writer.WriteLine(th3_TB.Text);
+                writer.WriteLine(tl1_TB.Text);
+                writer.WriteLine(tl2_TB.Text);
+                writer.WriteLine(tl3_TB.Text);
+                writer.WriteLine(tl4_TB.Text);
+                writer.WriteLine(tl5_TB.Text);
+                writer.WriteLine(tl6_TB.Text);
+                writer.WriteLine(Dph_TB.Text);
+                writer.WriteLine(Dpl_TB.Text);
+                writer.WriteLine(L_over_D_TB.Text);
+                writer.WriteLine(Vr_TB.Text);
+                writer.WriteLine(Di_in_TB.Text);
+                writer.WriteLine(Ls_TB.Text);
+                writer.WriteLine(h1_TB.Text);
+                writer.WriteLine(h2_TB.Text);
+                writer.WriteLine(h3_TB.Text);
+                writer.WriteLine(h4_TB.Text);
+                writer.WriteLine(h5_TB.Text);
+                writer.WriteLine(h6_TB.Text);
+                writer.WriteLine(h7_TB.Text);
+                writer.WriteLine(h8_TB.Text);
+                writer.WriteLine(h9_TB.Text);
+                writer.WriteLine(Vaxhm_TB.Text);
+                writer.WriteLine(Vaxlm_TB.Text);
+                writer.WriteLine(Lin_TB.Text);
+                writer.WriteLine(Lout_TB.Text);
+                writer.WriteLine(Lds_TB.Text);
+                writer.WriteLine(h24_TB.Text);
+                writer.WriteLine(h25_TB.Text);
+                writer.WriteLine(h26_TB.Text);
+                writer.WriteLine(Kb_TB.Text);
+                writer.WriteLine(Lset_TB.Text);
+                writer.WriteLine(Ksv_TB.Text);
                 // The combo boxes are saved by their display text, not their index. On load the
                 // text must match an entry in the pipe table to select it.
-                fs.WriteLine(NPS1_CB.Text);
-                fs.WriteLine(J1_Limit_TB.Text);
-                fs.WriteLine(NPS2_CB.Text);
-                fs.WriteLine(J2_Limit_TB.Text);
-                fs.Close();
+                writer.WriteLine(NPS1_CB.Text);
+                writer.WriteLine(J1_Limit_TB.Text);
+                writer.WriteLine(NPS2_CB.Text);
+                writer.WriteLine(J2_Limit_TB.Text);
+                writer.Close();
             }
         }
 
@@ -498,134 +485,75 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 // written by the save handler. Any field added, removed or reordered there must
                 // change here in step, or every later field loads into the wrong box.
                 FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                StreamReader fs2 = new StreamReader(fs);
+                StreamReader reader = new StreamReader(fs);
                 // ReadLine returns null once the file runs out. A file with fewer than 59 lines
                 // leaves the later boxes empty rather than failing.
-                string txt1 = fs2.ReadLine();
-                string txt2 = fs2.ReadLine();
-                string txt3 = fs2.ReadLine();
-                string txt4 = fs2.ReadLine();
-                string txt5 = fs2.ReadLine();
-                string txt6 = fs2.ReadLine();
-                string txt7 = fs2.ReadLine();
-                string txt8 = fs2.ReadLine();
-                string txt9 = fs2.ReadLine();
-                string txt10 = fs2.ReadLine();
-                string txt11 = fs2.ReadLine();
-                string txt12 = fs2.ReadLine();
-                string txt13 = fs2.ReadLine();
-                string txt14 = fs2.ReadLine();
+                Client_TB.Text = reader.ReadLine();
+                Description_TB.Text = reader.ReadLine();
+                ProjectName_TB.Text = reader.ReadLine();
+                ProjectNumber_TB.Text = reader.ReadLine();
+                DesignedBy_TB.Text = reader.ReadLine();
+                Date_TB.Text = reader.ReadLine();
+                Pg_TB.Text = reader.ReadLine();
+                Pa_TB.Text = reader.ReadLine();
+                Tf_TB.Text = reader.ReadLine();
+                Qgs_TB.Text = reader.ReadLine();
+                MW_TB.Text = reader.ReadLine();
+                Z_TB.Text = reader.ReadLine();
+                mu_g_TB.Text = reader.ReadLine();
+                Ql_TB.Text = reader.ReadLine();
                 //the saved rho_l_TB value is skipped on load
-                fs2.ReadLine();
-                string txt15 = fs2.ReadLine();
-                string txt16 = fs2.ReadLine();
-                string txt17 = fs2.ReadLine();
-                string txt18 = fs2.ReadLine();
-                string txt19 = fs2.ReadLine();
-                string txt20 = fs2.ReadLine();
-                string txt21 = fs2.ReadLine();
-                string txt22 = fs2.ReadLine();
-                string txt23 = fs2.ReadLine();
-                string txt24 = fs2.ReadLine();
-                string txt25 = fs2.ReadLine();
-                string txt26 = fs2.ReadLine();
-                string txt27 = fs2.ReadLine();
-                string txt28 = fs2.ReadLine();
-                string txt29 = fs2.ReadLine();
-                string txt30 = fs2.ReadLine();
-                string txt31 = fs2.ReadLine();
-                string txt32 = fs2.ReadLine();
-                string txt33 = fs2.ReadLine();
-                string txt34 = fs2.ReadLine();
-                string txt35 = fs2.ReadLine();
-                string txt36 = fs2.ReadLine();
-                string txt37 = fs2.ReadLine();
-                string txt38 = fs2.ReadLine();
-                string txt39 = fs2.ReadLine();
-                string txt40 = fs2.ReadLine();
-                string txt41 = fs2.ReadLine();
-                string txt42 = fs2.ReadLine();
-                string txt43 = fs2.ReadLine();
-                string txt44 = fs2.ReadLine();
-                string txt45 = fs2.ReadLine();
-                string txt46 = fs2.ReadLine();
-                string txt47 = fs2.ReadLine();
-                string txt48 = fs2.ReadLine();
-                string txt49 = fs2.ReadLine();
-                string txt50 = fs2.ReadLine();
-                string txt51 = fs2.ReadLine();
-                string txt52 = fs2.ReadLine();
-                string txt53 = fs2.ReadLine();
-                string txt54 = fs2.ReadLine();
-                string txt55 = fs2.ReadLine();
-                string txt56 = fs2.ReadLine();
-                string txt57 = fs2.ReadLine();
-                string txt58 = fs2.ReadLine();
-
-                Client_TB.Text = txt1;
-                Description_TB.Text = txt2;
-                ProjectName_TB.Text = txt3;
-                ProjectNumber_TB.Text = txt4;
-                DesignedBy_TB.Text = txt5;
-                Date_TB.Text = txt6;
-                Pg_TB.Text = txt7;
-                Pa_TB.Text = txt8;
-                Tf_TB.Text = txt9;
-                Qgs_TB.Text = txt10;
-                MW_TB.Text = txt11;
-                Z_TB.Text = txt12;
-                mu_g_TB.Text = txt13;
-                Ql_TB.Text = txt14;
+                reader.ReadLine();
                 // rho_l_TB always comes back as 45.0, whatever number the file held for it.
                 rho_l_TB.Text = "45.0";
-                mu_l_TB.Text = txt15;
-                Qh_TB.Text = txt16;
-                rho_h_TB.Text = txt17;
-                mu_h_TB.Text = txt18;
-                rho_m_TB.Text = txt19;
-                th1_TB.Text = txt20;
-                th2_TB.Text = txt21;
-                th3_TB.Text = txt22;
-                tl1_TB.Text = txt23;
-                tl2_TB.Text = txt24;
-                tl3_TB.Text = txt25;
-                tl4_TB.Text = txt26;
-                tl5_TB.Text = txt27;
-                tl6_TB.Text = txt28;
-                Dph_TB.Text = txt29;
-                Dpl_TB.Text = txt30;
-                L_over_D_TB.Text = txt31;
-                Vr_TB.Text = txt32;
-                Di_in_TB.Text = txt33;
-                Ls_TB.Text = txt34;
-                h1_TB.Text = txt35;
-                h2_TB.Text = txt36;
-                h3_TB.Text = txt37;
-                h4_TB.Text = txt38;
-                h5_TB.Text = txt39;
-                h6_TB.Text = txt40;
-                h7_TB.Text = txt41;
-                h8_TB.Text = txt42;
-                h9_TB.Text = txt43;
-                Vaxhm_TB.Text = txt44;
-                Vaxlm_TB.Text = txt45;
-                Lin_TB.Text = txt46;
-                Lout_TB.Text = txt47;
-                Lds_TB.Text = txt48;
-                h24_TB.Text = txt49;
-                h25_TB.Text = txt50;
-                h26_TB.Text = txt51;
-                Kb_TB.Text = txt52;
-                Lset_TB.Text = txt53;
-                Ksv_TB.Text = txt54;
-                NPS1_CB.Text = txt55;
-                J1_Limit_TB.Text = txt56;
-                NPS2_CB.Text = txt57;
-                J2_Limit_TB.Text = txt58;
+                mu_l_TB.Text = reader.ReadLine();
+                Qh_TB.Text = reader.ReadLine();
+                rho_h_TB.Text = reader.ReadLine();
+                mu_h_TB.Text = reader.ReadLine();
+                rho_m_TB.Text = reader.ReadLine();
+                th1_TB.Text = reader.ReadLine();
+                th2_TB.Text = reader.ReadLine();
+                th3_TB.Text = reader.ReadLine();
+                tl1_TB.Text = reader.ReadLine();
+                tl2_TB.Text = reader.ReadLine();
+                tl3_TB.Text = reader.ReadLine();
+                tl4_TB.Text = reader.ReadLine();
+                tl5_TB.Text = reader.ReadLine();
+                tl6_TB.Text = reader.ReadLine();
+                Dph_TB.Text = reader.ReadLine();
+                Dpl_TB.Text = reader.ReadLine();
+                L_over_D_TB.Text = reader.ReadLine();
+                Vr_TB.Text = reader.ReadLine();
+                Di_in_TB.Text = reader.ReadLine();
+                Ls_TB.Text = reader.ReadLine();
+                h1_TB.Text = reader.ReadLine();
+                h2_TB.Text = reader.ReadLine();
+                h3_TB.Text = reader.ReadLine();
+                h4_TB.Text = reader.ReadLine();
+                h5_TB.Text = reader.ReadLine();
+                h6_TB.Text = reader.ReadLine();
+                h7_TB.Text = reader.ReadLine();
+                h8_TB.Text = reader.ReadLine();
+                h9_TB.Text = reader.ReadLine();
+                Vaxhm_TB.Text = reader.ReadLine();
+                Vaxlm_TB.Text = reader.ReadLine();
+                Lin_TB.Text = reader.ReadLine();
+                Lout_TB.Text = reader.ReadLine();
+                Lds_TB.Text = reader.ReadLine();
+                h24_TB.Text = reader.ReadLine();
+                h25_TB.Text = reader.ReadLine();
+                h26_TB.Text = reader.ReadLine();
+                Kb_TB.Text = reader.ReadLine();
+                Lset_TB.Text = reader.ReadLine();
+                Ksv_TB.Text = reader.ReadLine();
+                NPS1_CB.Text = reader.ReadLine();
+                J1_Limit_TB.Text = reader.ReadLine();
+                NPS2_CB.Text = reader.ReadLine();
+                J2_Limit_TB.Text = reader.ReadLine();
 
                 // Closing the reader also closes fs. The later Close and Dispose calls on fs have
                 // no further effect.
-                fs2.Close();
+                reader.Close();
                 fs.Close();
                 fs.Dispose();
             }
@@ -889,8 +817,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         }
 
         /// <summary>
-        /// The chain in this part stops at tl4_TB. Focus moves there and no further through this
-        /// path.
+        /// Enter or Down moves focus to tl4_TB.
         /// </summary>
         private void tl3_TB_KeyDown(object sender, KeyEventArgs e)
         {

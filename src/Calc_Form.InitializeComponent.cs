@@ -1,12 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO.IsolatedStorage;
-using System.Diagnostics;
-using System.Resources;
-using System.Drawing.Printing;
-using System.ComponentModel.Design;
 
 namespace ThreePhaseHorizontalSepSizingTrial
 {

@@ -3,7 +3,8 @@ namespace ThreePhaseHorizontalSepSizingTrial
     public partial class Calc_Form
     {
         private void InitializeInput4To5Tabs()
-        {            this.Vr3_TB.Location = new System.Drawing.Point(486, 609);
+        {
+            this.Vr3_TB.Location = new System.Drawing.Point(486, 609);
             this.Vr3_TB.Name = "Vr3_TB";
             this.Vr3_TB.ReadOnly = true;
             this.Vr3_TB.Size = new System.Drawing.Size(250, 26);

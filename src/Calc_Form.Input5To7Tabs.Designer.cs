@@ -1,11 +1,3 @@
-using System;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-using System.Resources;
-using System.ComponentModel;
-using System.Drawing.Imaging;
-
 namespace ThreePhaseHorizontalSepSizingTrial
 {
     public partial class Calc_Form : System.Windows.Forms.Form

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ThreePhaseHorizontalSepSizingTrial;
 using System.Drawing.Printing;
 using System.Drawing;
 
