@@ -22,7 +22,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             // about 2.5 units past 50 and 1050 on each side. With the usual printer page unit of
             // hundredths of an inch, the 750 by 1000 frame from (50, 50) spans 0.5 in to 8.0 in
             // across and 0.5 in to 10.5 in down, which fits a Letter sheet of 850 by 1100.
-            System.Drawing.Pen blackPen = new System.Drawing.Pen(System.Drawing.Color.FromArgb(255, 0, 0, 0), 5);
+            Pen blackPen = new Pen(Color.Black, 5);
             // The frame is drawn before the page test, so every sheet gets it, including a call
             // made with page outside 1 to 10.
             e.Graphics.DrawRectangle(blackPen, 50, 50, 750, 1000);
@@ -48,7 +48,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 // Header block for sheet 1. Only this sheet adds the email and website lines, at y
                 // 170 and 190. The later sheets carry just the title, counter and version.
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 // The sheet total is fixed in each string. Adding or removing a sheet means
                 // editing all ten counters and the page == 10 branch that ends the job.
@@ -58,18 +58,18 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 e.Graphics.DrawString(website_RTB.Text, drawfont2, Brushes.Black, new Point(500, 190));
                 // Project details use a two-column layout: the caption at x 80 and the entered
                 // value at x 250, with rows 30 units apart from y 120 to 270.
-                e.Graphics.DrawString(Client_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 120));
-                e.Graphics.DrawString(Client_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 120));
-                e.Graphics.DrawString(Decription_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 150));
-                e.Graphics.DrawString(Description_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 150));
-                e.Graphics.DrawString(ProjectName_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 180));
-                e.Graphics.DrawString(ProjectName_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 180));
-                e.Graphics.DrawString(ProjectNumber_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 210));
-                e.Graphics.DrawString(ProjectNumber_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 210));
-                e.Graphics.DrawString(DesignedBy_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 240));
-                e.Graphics.DrawString(DesignedBy_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 240));
-                e.Graphics.DrawString(Date_Label.Text, drawfont1, System.Drawing.Brushes.Black, new Point(80, 270));
-                e.Graphics.DrawString(Date_TB.Text, drawfont1, System.Drawing.Brushes.Black, new Point(250, 270));
+                e.Graphics.DrawString(Client_Label.Text, drawfont1, Brushes.Black, new Point(80, 120));
+                e.Graphics.DrawString(Client_TB.Text, drawfont1, Brushes.Black, new Point(250, 120));
+                e.Graphics.DrawString(Decription_Label.Text, drawfont1, Brushes.Black, new Point(80, 150));
+                e.Graphics.DrawString(Description_TB.Text, drawfont1, Brushes.Black, new Point(250, 150));
+                e.Graphics.DrawString(ProjectName_Label.Text, drawfont1, Brushes.Black, new Point(80, 180));
+                e.Graphics.DrawString(ProjectName_TB.Text, drawfont1, Brushes.Black, new Point(250, 180));
+                e.Graphics.DrawString(ProjectNumber_Label.Text, drawfont1, Brushes.Black, new Point(80, 210));
+                e.Graphics.DrawString(ProjectNumber_TB.Text, drawfont1, Brushes.Black, new Point(250, 210));
+                e.Graphics.DrawString(DesignedBy_Label.Text, drawfont1, Brushes.Black, new Point(80, 240));
+                e.Graphics.DrawString(DesignedBy_TB.Text, drawfont1, Brushes.Black, new Point(250, 240));
+                e.Graphics.DrawString(Date_Label.Text, drawfont1, Brushes.Black, new Point(80, 270));
+                e.Graphics.DrawString(Date_TB.Text, drawfont1, Brushes.Black, new Point(250, 270));
 
                 //Step 1
                 e.Graphics.DrawString(Main_Label.Text, drawfont, Brushes.Black, new Point(80, 310));
@@ -160,7 +160,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 // The same four header calls open every later sheet. The version line moves
                 // between y 110 and 120 from sheet to sheet.
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 2 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -267,7 +267,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 3)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 3 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 110));
@@ -376,7 +376,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 4)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 4 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -481,7 +481,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 5)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 5 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -573,7 +573,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 6)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 6 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -671,7 +671,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 7)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 7 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -758,7 +758,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 8)
             {
 
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 8 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -835,7 +835,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             //Sheet 9
             if (page == 9)
             {
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 e.Graphics.DrawString("Sheet 9 of 10", counterfont, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, drawfont2, Brushes.Black, new Point(500, 120));
@@ -938,7 +938,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (page == 10)
             {
                 // Sheet 10 prints only the header and the vessel drawing.
-                e.Graphics.DrawString(Sheet_Title, drawfont, System.Drawing.Brushes.Black, new Point(80, 80));
+                e.Graphics.DrawString(Sheet_Title, drawfont, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPHSS_Label.Text, drawfont4, Brushes.Black, new Point(450, 60));
                 // The counter starts 10 units further left than on the other sheets because "10 of
                 // 10" is wider than the single-digit counters.
@@ -947,7 +947,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
                 // pictureBox1 must hold an image before sheet 10 is printed. A null Image throws
                 // on the next line and ends the print job.
-                System.Drawing.Image image = pictureBox1.Image;
+                Image image = pictureBox1.Image;
                 // The image size is converted from pixels to hundredths of an inch, the same unit
                 // as MarginBounds. For example, 1500 px at 150 dpi gives 1500 * 100 / 150 = 1000,
                 // which is 10 in.
@@ -960,8 +960,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
                 float xRatio = desiredWidth / e.MarginBounds.Width;
                 float yRatio = desiredHeight / (e.MarginBounds.Bottom - 400);
                 // Images that already fit are printed at their natural size and never enlarged.
-                // The single | evaluates both comparisons, but the result is the same as with ||.
-                if (xRatio > 1 | yRatio > 1)
+                if (xRatio > 1 || yRatio > 1)
                 {
                     // Dividing both sides by the larger ratio keeps the aspect ratio and makes the
                     // tighter side exactly fill the box. For example, 1000 × 600 with xRatio 1.54
