@@ -74,7 +74,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 2: total volume for separation and the vessel diameter and length it needs.
         /// </summary>
-        private void Calculate2_btn_Click_1(object sender, EventArgs e)
+        private void Calculate2_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(Qh_TB, out double Qh) && Num(Ql_TB, out double Ql) && Num(th1_TB, out double th1) &&
                   Num(tl1_TB, out double tl1) && Num(tl3_TB, out double tl3) && Num(tl4_TB, out double tl4) &&
@@ -107,7 +107,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 3: cumulative levels from the bottom and the vapour space above HHLL.
         /// </summary>
-        private void Calculate3_btn_Click_2(object sender, EventArgs e)
+        private void Calculate3_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(h1_TB, out double h1) && Num(h2_TB, out double h2) && Num(h3_TB, out double h3) &&
                   Num(h4_TB, out double h4) && Num(h5_TB, out double h5) && Num(h6_TB, out double h6) &&
@@ -204,7 +204,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 5: settling and retention times between the off-normal levels.
         /// </summary>
-        private void Calculate5_btn_Click_1(object sender, EventArgs e)
+        private void Calculate5_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(ht3_TB, out double ht3) && Num(ht4_TB, out double ht4) && Num(ht5_TB, out double ht5) &&
                   Num(ht6_TB, out double ht6) && Num(ht7_TB, out double ht7) && Num(Di_in_TB, out double Di_in) &&
@@ -293,7 +293,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 7: shell length upstream of the weir.
         /// </summary>
-        private void Calculate7_btn_Click_1(object sender, EventArgs e)
+        private void Calculate7_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(Ls_TB, out double Ls) && Num(Lin_TB, out double Lin) && Num(Lout_TB, out double Lout)))
             {
@@ -342,7 +342,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// Step 9: vapour velocity against the allowed velocity, and the length the liquid drops
         /// need to fall out of the gas.
         /// </summary>
-        private void Calculate9_btn_Click_2(object sender, EventArgs e)
+        private void Calculate9_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(Kb_TB, out double Kb) && Num(Lup_TB, out double Lup) && Num(Lds_TB, out double Lds) &&
                   Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g) && Num(Qg_TB, out double Qg) &&
@@ -371,7 +371,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 10: a 200 micron light liquid drop settling in the gas over the settling length.
         /// </summary>
-        private void Calculate10_btn_Click_2(object sender, EventArgs e)
+        private void Calculate10_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(Vact_TB, out double Vact) && Num(Hv_TB, out double Hv) && Num(Lset_TB, out double Lset) &&
                   Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g) && Num(mu_g_TB, out double mu_g)))
@@ -395,7 +395,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 11: mesh pad area, with K de-rated above 100 psig.
         /// </summary>
-        private void Calculate11_btn_Click_1(object sender, EventArgs e)
+        private void Calculate11_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(Ksv_TB, out double Ksv) && Num(Pg_TB, out double Pg) && Num(Qg_TB, out double Qg) &&
                   Num(rho_l_TB, out double rho_l) && Num(rho_g_TB, out double rho_g)))
@@ -413,7 +413,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Step 12: velocity head of the mixed fluid in the inlet nozzle picked in NPS1_CB.
         /// </summary>
-        private void Calculate12_btn_Click_1(object sender, EventArgs e)
+        private void Calculate12_btn_Click(object sender, EventArgs e)
         {
             if (!(Num(NDo1_TB, out double NDo1) && Num(Tn1_TB, out double Tn1) && Num(Qg_TB, out double Qg) &&
                   Num(Ql_TB, out double Ql) && Num(Qh_TB, out double Qh) && Num(rho_m_TB, out double rho_m) &&

@@ -230,7 +230,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.t22_Label2.Size = new System.Drawing.Size(393, 20);
             this.t22_Label2.TabIndex = 646;
             this.t22_Label2.Text = "Light liquid - NILL to NLL - upstream of weir, t22";
-            this.t22_Label2.Click += new System.EventHandler(this.label268_Click);
+            this.t22_Label2.Click += new System.EventHandler(this.t22_Label2_Click);
             // 
             // Levels2_Label
             // 
@@ -891,7 +891,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.ht2_TB2.ReadOnly = true;
             this.ht2_TB2.Size = new System.Drawing.Size(250, 26);
             this.ht2_TB2.TabIndex = 384;
-            this.ht2_TB2.TextChanged += new System.EventHandler(this.H21C_in_TB_TextChanged);
+            this.ht2_TB2.TextChanged += new System.EventHandler(this.ht2_TB2_TextChanged);
             // 
             // ht2_Label2
             // 
@@ -1166,7 +1166,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Version_RTB.TabIndex = 15;
             this.Version_RTB.Text = "ThreePhaseHorizontalSepSizing                     \n By Northwind Labs          \n Versio" +
                                     "n:  1_0_0_0 dtd July 09, 2019     ";
-            this.Version_RTB.TextChanged += new System.EventHandler(this.Version_rtb_TextChanged);
+            this.Version_RTB.TextChanged += new System.EventHandler(this.Version_RTB_TextChanged);
             // 
             // richTextBox1
             // 

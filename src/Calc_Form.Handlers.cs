@@ -564,7 +564,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void OutputTab_Click(object sender, EventArgs e)
+        private void Input1Tab_Click(object sender, EventArgs e)
         {
 
         }
@@ -591,7 +591,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
         /// <summary>
         /// Enter or Down moves focus to ProjectName_TB.
         /// </summary>
-        private void RefNo_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Description_TB_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
             {
@@ -867,7 +867,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             FocusNextOnEnter(e, this.L_over_D_TB);
         }
 
-        private void L_over_D_KeyDown(object sender, KeyEventArgs e)
+        private void L_over_D_TB_KeyDown(object sender, KeyEventArgs e)
         {
             FocusNextOnEnter(e, this.Vr_TB);
         }
@@ -932,7 +932,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             FocusNextOnEnter(e, this.NextSheet3_btn);
         }
 
-        private void H21g_in_TB_KeyDown(object sender, KeyEventArgs e)
+        private void ht3_TB1_KeyDown(object sender, KeyEventArgs e)
         {
             FocusNextOnEnter(e, this.NextSheet4_btn);
         }
@@ -997,7 +997,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             FocusNextOnEnter(e, this.NPS2_CB);
         }
 
-        private void J2_Limit_KeyDown(object sender, KeyEventArgs e)
+        private void J2_Limit_TB_KeyDown(object sender, KeyEventArgs e)
         {
             FocusNextOnEnter(e, this.NextSheet8_btn);
         }
@@ -1012,17 +1012,17 @@ namespace ThreePhaseHorizontalSepSizingTrial
             FocusNextOnEnter(e, this.J2_Limit_TB, false);
         }
 
-        private void NextSheet1_Btn_Click(object sender, EventArgs e)
+        private void NextSheet1_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input2Tab;
         }
 
-        private void NextSheet2_btn_Click_1(object sender, EventArgs e)
+        private void NextSheet2_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input3Tab;
         }
 
-        private void NextSheet3_btn_Click_1(object sender, EventArgs e)
+        private void NextSheet3_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input4Tab;
         }
@@ -1032,22 +1032,22 @@ namespace ThreePhaseHorizontalSepSizingTrial
             tabControl1.SelectedTab = Input5Tab;
         }
 
-        private void NextSheet5_btn_Click_1(object sender, EventArgs e)
+        private void NextSheet5_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input6Tab;
         }
 
-        private void NextSheet6_btn_Click_1(object sender, EventArgs e)
+        private void NextSheet6_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input7Tab;
         }
 
-        private void NextSheet7_btn_Click_2(object sender, EventArgs e)
+        private void NextSheet7_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = Input8Tab;
         }
 
-        private void NextSheet8_btn_Click_1(object sender, EventArgs e)
+        private void NextSheet8_btn_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = DesignTab;
         }
@@ -1105,12 +1105,12 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void Input3Tab_Click(object sender, EventArgs e)
+        private void Input7Tab_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void Version_rtb_TextChanged(object sender, EventArgs e)
+        private void Version_RTB_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -1120,27 +1120,27 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void lbpers_Label_Click(object sender, EventArgs e)
+        private void lbpermin_Label_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label59_Click(object sender, EventArgs e)
+        private void Kadj_Label_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label68_Click(object sender, EventArgs e)
+        private void Kv_Label_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label84_Click(object sender, EventArgs e)
+        private void ft_Label_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label191_Click(object sender, EventArgs e)
+        private void ft3permin_Label_Click(object sender, EventArgs e)
         {
 
         }
@@ -1175,37 +1175,37 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void label268_Click(object sender, EventArgs e)
+        private void t22_Label2_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void Di_TB_TextChanged_1(object sender, EventArgs e)
+        private void Di_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void Do1_TB_TextChanged(object sender, EventArgs e)
+        private void MW_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void H21C_in_TB_TextChanged(object sender, EventArgs e)
+        private void ht2_TB2_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void H21g_in_TB_TextChanged(object sender, EventArgs e)
+        private void ht3_TB1_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void Qh_TB2_TextChanged(object sender, EventArgs e)
+        private void Qh_TB1_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void Ql_TB3_TextChanged(object sender, EventArgs e)
+        private void Ql_TB4_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -1230,37 +1230,37 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void t2_TB_TextChanged(object sender, EventArgs e)
+        private void h3_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void Lout_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void Vvh_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox4_TextChanged(object sender, EventArgs e)
+        private void ht4_TB1_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox7_TextChanged(object sender, EventArgs e)
+        private void h21_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox9_TextChanged(object sender, EventArgs e)
+        private void h22_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void textBox13_TextChanged(object sender, EventArgs e)
+        private void hw_TB_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -1270,7 +1270,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         }
 
-        private void tr4_TB_TextChanged(object sender, EventArgs e)
+        private void tr3_TB_TextChanged(object sender, EventArgs e)
         {
 
         }

@@ -894,7 +894,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Input1Tab.Size = new System.Drawing.Size(1136, 881);
             this.Input1Tab.TabIndex = 1;
             this.Input1Tab.Text = "   Input1   ";
-            this.Input1Tab.Click += new System.EventHandler(this.OutputTab_Click);
+            this.Input1Tab.Click += new System.EventHandler(this.Input1Tab_Click);
             // 
             // mu_h_TB
             // 
@@ -1041,7 +1041,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.lbpermin_Label.Size = new System.Drawing.Size(56, 20);
             this.lbpermin_Label.TabIndex = 268;
             this.lbpermin_Label.Text = "lb/min";
-            this.lbpermin_Label.Click += new System.EventHandler(this.lbpers_Label_Click);
+            this.lbpermin_Label.Click += new System.EventHandler(this.lbpermin_Label_Click);
             // 
             // psia_Label
             // 

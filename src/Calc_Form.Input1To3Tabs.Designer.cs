@@ -123,7 +123,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.MW_TB.Name = "MW_TB";
             this.MW_TB.Size = new System.Drawing.Size(250, 26);
             this.MW_TB.TabIndex = 215;
-            this.MW_TB.TextChanged += new System.EventHandler(this.Do1_TB_TextChanged);
+            this.MW_TB.TextChanged += new System.EventHandler(this.MW_TB_TextChanged);
             this.MW_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(MW_TB_KeyDown);
             // 
             // Qgs_TB
@@ -286,7 +286,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.NextSheet1_btn.TabIndex = 175;
             this.NextSheet1_btn.Text = "Next Sheet";
             this.NextSheet1_btn.UseVisualStyleBackColor = false;
-            this.NextSheet1_btn.Click += new System.EventHandler(this.NextSheet1_Btn_Click);
+            this.NextSheet1_btn.Click += new System.EventHandler(this.NextSheet1_btn_Click);
             // 
             // Main_Label
             // 
@@ -338,7 +338,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Description_TB.Name = "Description_TB";
             this.Description_TB.Size = new System.Drawing.Size(258, 26);
             this.Description_TB.TabIndex = 115;
-            this.Description_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(RefNo_TB_KeyDown);
+            this.Description_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(Description_TB_KeyDown);
             // 
             // Client_TB
             // 
@@ -669,7 +669,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.NextSheet2_btn.TabIndex = 337;
             this.NextSheet2_btn.Text = "Next Sheet";
             this.NextSheet2_btn.UseVisualStyleBackColor = false;
-            this.NextSheet2_btn.Click += new System.EventHandler(this.NextSheet2_btn_Click_1);
+            this.NextSheet2_btn.Click += new System.EventHandler(this.NextSheet2_btn_Click);
             // 
             // label146
             // 
@@ -731,7 +731,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Di_TB.ReadOnly = true;
             this.Di_TB.Size = new System.Drawing.Size(250, 26);
             this.Di_TB.TabIndex = 331;
-            this.Di_TB.TextChanged += new System.EventHandler(this.Di_TB_TextChanged_1);
+            this.Di_TB.TextChanged += new System.EventHandler(this.Di_TB_TextChanged);
             // 
             // label144
             // 
@@ -857,7 +857,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Calculate2_btn.TabIndex = 318;
             this.Calculate2_btn.Text = "Calculate2";
             this.Calculate2_btn.UseVisualStyleBackColor = false;
-            this.Calculate2_btn.Click += new System.EventHandler(this.Calculate2_btn_Click_1);
+            this.Calculate2_btn.Click += new System.EventHandler(this.Calculate2_btn_Click);
             // 
             // Dpl_Label
             // 
@@ -925,7 +925,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.L_over_D_TB.Name = "L_over_D_TB";
             this.L_over_D_TB.Size = new System.Drawing.Size(250, 26);
             this.L_over_D_TB.TabIndex = 302;
-            this.L_over_D_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(L_over_D_KeyDown);
+            this.L_over_D_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(L_over_D_TB_KeyDown);
             // 
             // L_over_D_Label
             // 

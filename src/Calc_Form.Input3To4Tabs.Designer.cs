@@ -30,7 +30,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.NextSheet3_btn.TabIndex = 598;
             this.NextSheet3_btn.Text = "Next Sheet";
             this.NextSheet3_btn.UseVisualStyleBackColor = false;
-            this.NextSheet3_btn.Click += new System.EventHandler(this.NextSheet3_btn_Click_1);
+            this.NextSheet3_btn.Click += new System.EventHandler(this.NextSheet3_btn_Click);
             this.label175.AutoSize = true;
             this.label175.BackColor = System.Drawing.Color.Transparent;
             this.label175.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
@@ -141,7 +141,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.hw_TB.ReadOnly = true;
             this.hw_TB.Size = new System.Drawing.Size(250, 26);
             this.hw_TB.TabIndex = 582;
-            this.hw_TB.TextChanged += new System.EventHandler(this.textBox13_TextChanged);
+            this.hw_TB.TextChanged += new System.EventHandler(this.hw_TB_TextChanged);
             this.hw_Label.AutoSize = true;
             this.hw_Label.BackColor = System.Drawing.Color.Transparent;
             this.hw_Label.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
@@ -514,7 +514,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Calculate3_btn.TabIndex = 434;
             this.Calculate3_btn.Text = "Calculate3";
             this.Calculate3_btn.UseVisualStyleBackColor = false;
-            this.Calculate3_btn.Click += new System.EventHandler(this.Calculate3_btn_Click_2);
+            this.Calculate3_btn.Click += new System.EventHandler(this.Calculate3_btn_Click);
             this.label40.AutoSize = true;
             this.label40.BackColor = System.Drawing.Color.Transparent;
             this.label40.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
@@ -528,7 +528,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.h3_TB.Name = "h3_TB";
             this.h3_TB.Size = new System.Drawing.Size(250, 26);
             this.h3_TB.TabIndex = 320;
-            this.h3_TB.TextChanged += new System.EventHandler(this.t2_TB_TextChanged);
+            this.h3_TB.TextChanged += new System.EventHandler(this.h3_TB_TextChanged);
             this.h3_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.h3_TB_KeyDown);
             this.h3_Label.AutoSize = true;
             this.h3_Label.BackColor = System.Drawing.Color.Transparent;

@@ -337,8 +337,8 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.ht3_TB1.ReadOnly = true;
             this.ht3_TB1.Size = new System.Drawing.Size(250, 26);
             this.ht3_TB1.TabIndex = 526;
-            this.ht3_TB1.TextChanged += new System.EventHandler(this.H21g_in_TB_TextChanged);
-            this.ht3_TB1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.H21g_in_TB_KeyDown);
+            this.ht3_TB1.TextChanged += new System.EventHandler(this.ht3_TB1_TextChanged);
+            this.ht3_TB1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ht3_TB1_KeyDown);
             // 
             // ht3_Label1
             // 
@@ -970,7 +970,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.h22_TB.ReadOnly = true;
             this.h22_TB.Size = new System.Drawing.Size(250, 26);
             this.h22_TB.TabIndex = 646;
-            this.h22_TB.TextChanged += new System.EventHandler(this.textBox9_TextChanged);
+            this.h22_TB.TextChanged += new System.EventHandler(this.h22_TB_TextChanged);
             // 
             // h22_Label
             // 
@@ -1251,7 +1251,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.h21_TB.ReadOnly = true;
             this.h21_TB.Size = new System.Drawing.Size(250, 26);
             this.h21_TB.TabIndex = 619;
-            this.h21_TB.TextChanged += new System.EventHandler(this.textBox7_TextChanged);
+            this.h21_TB.TextChanged += new System.EventHandler(this.h21_TB_TextChanged);
             // 
             // h21_Label
             // 
@@ -1340,7 +1340,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.ft3permin_Label.Size = new System.Drawing.Size(64, 20);
             this.ft3permin_Label.TabIndex = 611;
             this.ft3permin_Label.Text = "ft3/min";
-            this.ft3permin_Label.Click += new System.EventHandler(this.label191_Click);
+            this.ft3permin_Label.Click += new System.EventHandler(this.ft3permin_Label_Click);
             // 
             // Qh_TB1
             // 
@@ -1350,7 +1350,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Qh_TB1.ReadOnly = true;
             this.Qh_TB1.Size = new System.Drawing.Size(250, 26);
             this.Qh_TB1.TabIndex = 610;
-            this.Qh_TB1.TextChanged += new System.EventHandler(this.Qh_TB2_TextChanged);
+            this.Qh_TB1.TextChanged += new System.EventHandler(this.Qh_TB1_TextChanged);
             // 
             // Qh_Label1
             // 
@@ -1387,7 +1387,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Calculate5_btn.TabIndex = 607;
             this.Calculate5_btn.Text = "Calculate5";
             this.Calculate5_btn.UseVisualStyleBackColor = false;
-            this.Calculate5_btn.Click += new System.EventHandler(this.Calculate5_btn_Click_1);
+            this.Calculate5_btn.Click += new System.EventHandler(this.Calculate5_btn_Click);
             // 
             // NextSheet5_btn
             // 
@@ -1401,7 +1401,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.NextSheet5_btn.TabIndex = 606;
             this.NextSheet5_btn.Text = "Next Sheet";
             this.NextSheet5_btn.UseVisualStyleBackColor = false;
-            this.NextSheet5_btn.Click += new System.EventHandler(this.NextSheet5_btn_Click_1);
+            this.NextSheet5_btn.Click += new System.EventHandler(this.NextSheet5_btn_Click);
             // 
             // Verify8_TB
             // 
@@ -1444,7 +1444,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.tr3_TB.ReadOnly = true;
             this.tr3_TB.Size = new System.Drawing.Size(250, 26);
             this.tr3_TB.TabIndex = 602;
-            this.tr3_TB.TextChanged += new System.EventHandler(this.tr4_TB_TextChanged);
+            this.tr3_TB.TextChanged += new System.EventHandler(this.tr3_TB_TextChanged);
             // 
             // tr3_Label
             // 

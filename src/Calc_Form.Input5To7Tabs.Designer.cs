@@ -62,7 +62,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.ht4_TB1.ReadOnly = true;
             this.ht4_TB1.Size = new System.Drawing.Size(250, 26);
             this.ht4_TB1.TabIndex = 595;
-            this.ht4_TB1.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
+            this.ht4_TB1.TextChanged += new System.EventHandler(this.ht4_TB1_TextChanged);
             // 
             // ht4_Label1
             // 
@@ -503,7 +503,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Calculate7_btn.TabIndex = 728;
             this.Calculate7_btn.Text = "Calculate7";
             this.Calculate7_btn.UseVisualStyleBackColor = false;
-            this.Calculate7_btn.Click += new System.EventHandler(this.Calculate7_btn_Click_1);
+            this.Calculate7_btn.Click += new System.EventHandler(this.Calculate7_btn_Click);
             // 
             // label242
             // 
@@ -891,7 +891,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Lout_TB.Name = "Lout_TB";
             this.Lout_TB.Size = new System.Drawing.Size(250, 26);
             this.Lout_TB.TabIndex = 690;
-            this.Lout_TB.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.Lout_TB.TextChanged += new System.EventHandler(this.Lout_TB_TextChanged);
             this.Lout_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Lout_TB_KeyDown);
             // 
             // Lin_TB
@@ -1004,7 +1004,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.NextSheet6_btn.TabIndex = 677;
             this.NextSheet6_btn.Text = "Next Sheet";
             this.NextSheet6_btn.UseVisualStyleBackColor = false;
-            this.NextSheet6_btn.Click += new System.EventHandler(this.NextSheet6_btn_Click_1);
+            this.NextSheet6_btn.Click += new System.EventHandler(this.NextSheet6_btn_Click);
             // 
             // label190
             // 
@@ -1150,7 +1150,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             this.Ql_TB4.ReadOnly = true;
             this.Ql_TB4.Size = new System.Drawing.Size(250, 26);
             this.Ql_TB4.TabIndex = 663;
-            this.Ql_TB4.TextChanged += new System.EventHandler(this.Ql_TB3_TextChanged);
+            this.Ql_TB4.TextChanged += new System.EventHandler(this.Ql_TB4_TextChanged);
             // 
             // Ql_Label4
             // 

@@ -61,7 +61,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Input7Tab.Size = new Size(1136, 881);
             Input7Tab.TabIndex = 6;
             Input7Tab.Text = "   Input7   ";
-            Input7Tab.Click += new EventHandler(Input3Tab_Click);
+            Input7Tab.Click += new EventHandler(Input7Tab_Click);
             label34.AutoSize = true;
             label34.BackColor = Color.Transparent;
             label34.ForeColor = SystemColors.ActiveCaptionText;
@@ -80,7 +80,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Calculate11_btn.TabIndex = 589;
             Calculate11_btn.Text = "Calculate11";
             Calculate11_btn.UseVisualStyleBackColor = false;
-            Calculate11_btn.Click += new EventHandler(Calculate11_btn_Click_1);
+            Calculate11_btn.Click += new EventHandler(Calculate11_btn_Click);
             label54.AutoSize = true;
             label54.BackColor = Color.Transparent;
             label54.ForeColor = SystemColors.ActiveCaptionText;
@@ -181,7 +181,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Calculate10_btn.TabIndex = 576;
             Calculate10_btn.Text = "Calculate10";
             Calculate10_btn.UseVisualStyleBackColor = false;
-            Calculate10_btn.Click += new EventHandler(Calculate10_btn_Click_2);
+            Calculate10_btn.Click += new EventHandler(Calculate10_btn_Click);
             label255.AutoSize = true;
             label255.BackColor = Color.Transparent;
             label255.ForeColor = SystemColors.ActiveCaptionText;
@@ -232,7 +232,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Vvh_TB.ReadOnly = true;
             Vvh_TB.Size = new Size(250, 26);
             Vvh_TB.TabIndex = 569;
-            Vvh_TB.TextChanged += new EventHandler(textBox2_TextChanged);
+            Vvh_TB.TextChanged += new EventHandler(Vvh_TB_TextChanged);
             Vvh_Label.AutoSize = true;
             Vvh_Label.BackColor = Color.Transparent;
             Vvh_Label.ForeColor = SystemColors.ActiveCaptionText;
@@ -302,7 +302,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             ft_Label.Size = new Size(21, 20);
             ft_Label.TabIndex = 550;
             ft_Label.Text = "ft";
-            ft_Label.Click += new EventHandler(label84_Click);
+            ft_Label.Click += new EventHandler(ft_Label_Click);
             Ld_TB.BackColor = SystemColors.ActiveBorder;
             Ld_TB.Location = new Point(498, 341);
             Ld_TB.Name = "Ld_TB";
@@ -383,7 +383,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Kv_Label.Size = new Size(318, 20);
             Kv_Label.TabIndex = 534;
             Kv_Label.Text = "K value after de-rating for pressure, Kv";
-            Kv_Label.Click += new EventHandler(label68_Click);
+            Kv_Label.Click += new EventHandler(Kv_Label_Click);
             label62.AutoSize = true;
             label62.BackColor = Color.Transparent;
             label62.ForeColor = SystemColors.ActiveCaptionText;
@@ -467,7 +467,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Kadj_Label.Size = new Size(323, 20);
             Kadj_Label.TabIndex = 523;
             Kadj_Label.Text = "K value adjusted for vessel length, Kadj";
-            Kadj_Label.Click += new EventHandler(label59_Click);
+            Kadj_Label.Click += new EventHandler(Kadj_Label_Click);
             Verify16_TB.BackColor = SystemColors.ActiveBorder;
             Verify16_TB.Location = new Point(498, 277);
             Verify16_TB.Name = "Verify16_TB";
@@ -492,7 +492,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Calculate9_btn.TabIndex = 518;
             Calculate9_btn.Text = "Calculate9";
             Calculate9_btn.UseVisualStyleBackColor = false;
-            Calculate9_btn.Click += new EventHandler(Calculate9_btn_Click_2);
+            Calculate9_btn.Click += new EventHandler(Calculate9_btn_Click);
             Label222.AutoSize = true;
             Label222.BackColor = Color.Transparent;
             Label222.ForeColor = SystemColors.ActiveCaptionText;
@@ -578,7 +578,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             NextSheet7_btn.TabIndex = 373;
             NextSheet7_btn.Text = "Next Sheet";
             NextSheet7_btn.UseVisualStyleBackColor = false;
-            NextSheet7_btn.Click += new EventHandler(NextSheet7_btn_Click_2);
+            NextSheet7_btn.Click += new EventHandler(NextSheet7_btn_Click);
             label42.AutoSize = true;
             label42.BackColor = Color.MediumBlue;
             label42.Font = new Font("Microsoft Sans Serif", 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -661,7 +661,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             NextSheet8_btn.TabIndex = 570;
             NextSheet8_btn.Text = "Next Sheet";
             NextSheet8_btn.UseVisualStyleBackColor = false;
-            NextSheet8_btn.Click += new EventHandler(NextSheet8_btn_Click_1);
+            NextSheet8_btn.Click += new EventHandler(NextSheet8_btn_Click);
             Calculate13_btn.BackColor = Color.MediumBlue;
             Calculate13_btn.DialogResult = DialogResult.Cancel;
             Calculate13_btn.Font = new Font("Microsoft Sans Serif", 14F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -694,7 +694,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             J2_Limit_TB.Name = "J2_Limit_TB";
             J2_Limit_TB.Size = new Size(250, 26);
             J2_Limit_TB.TabIndex = 566;
-            J2_Limit_TB.KeyDown += new KeyEventHandler(J2_Limit_KeyDown);
+            J2_Limit_TB.KeyDown += new KeyEventHandler(J2_Limit_TB_KeyDown);
             J2_Limit_Label.AutoSize = true;
             J2_Limit_Label.BackColor = Color.Transparent;
             J2_Limit_Label.ForeColor = SystemColors.ActiveCaptionText;
@@ -944,7 +944,7 @@ namespace ThreePhaseHorizontalSepSizingTrial
             Calculate12_btn.TabIndex = 532;
             Calculate12_btn.Text = "Calculate12";
             Calculate12_btn.UseVisualStyleBackColor = false;
-            Calculate12_btn.Click += new EventHandler(Calculate12_btn_Click_1);
+            Calculate12_btn.Click += new EventHandler(Calculate12_btn_Click);
             label69.AutoSize = true;
             label69.BackColor = Color.Transparent;
             label69.ForeColor = SystemColors.ActiveCaptionText;
