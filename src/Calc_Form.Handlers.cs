@@ -704,8 +704,8 @@ namespace ThreePhaseHorizontalSepSizingTrial
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
             {
                 e.SuppressKeyPress = true;
-                // Focus moves to rho_l_TB even though a loaded file always sets it to 45.0, so the
-                // user can overwrite that value here.
+                // Focus moves to rho_l_TB, which is read-only and fixed at 45.0; the next Enter
+                // moves on to mu_l_TB.
                 this.rho_l_TB.Focus();  
             }
         }
