@@ -24,9 +24,9 @@ namespace ThreePhaseHorizontalSepSizingTrial
 
         public void Calc_Form_Load(object sender, EventArgs e)
         {
-            // FillNPS1Combo and FillNPS2Combo must fill the lists before SelectedIndex is set to 0. An empty list at
-            // this point makes the assignment throw ArgumentOutOfRangeException. The pipe table
-            // therefore needs at least one Pipe entry.
+            // FillNPS1Combo and FillNPS2Combo must fill the lists before SelectedIndex is set to 0.
+            // An empty list at this point makes the assignment throw ArgumentOutOfRangeException.
+            // The pipe table therefore needs at least one Pipe entry.
             FillNPS1Combo();
             FillNPS2Combo();
             NPS1_CB.SelectedIndex = 0;
@@ -51,8 +51,8 @@ namespace ThreePhaseHorizontalSepSizingTrial
         }
 
         /// <summary>
-        /// Fills NPS2_CB the same way as FillNPS1Combo fills NPS1_CB. It reads and parses the resource a
-        /// second time.
+        /// Fills NPS2_CB the same way as FillNPS1Combo fills NPS1_CB. It reads and parses the
+        /// resource a second time.
         /// </summary>
         public void FillNPS2Combo()
         {
